@@ -1,9 +1,4 @@
-using GV200MT.MSGParser;
-using GV200MT.UC;
-using GV200MT.UserControls;
 using GV300MT.Component;
-using GV300MT.Component.MessageGrid;
-using GV300MT.UserControls;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

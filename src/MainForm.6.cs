@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using System.Net.Sockets;
-using GV300MT.Constants;
 using System.IO.Ports;
 
 using System.Management;
-using Torvanor_GV300_Manage_Tool_CSharp.Controls;
-using AssembleHelper;
 using Torvanor_GV300_Manage_Tool_CSharp.Properties;
 using System.Net.Mail;
 

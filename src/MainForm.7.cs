@@ -7,9 +7,7 @@ using System.IO;
 using System.Management;
 using System.Net.Sockets;
 
-using GV300MT.Properties;
 
-using Gpms;
 
 namespace GV300MT
 {

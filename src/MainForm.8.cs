@@ -9,6 +9,7 @@ using BSE.Windows.Forms;
 using Microsoft.Win32;
 using System.Xml.Serialization;
 using IPAddressControlLib;
+using GV300MT.Component;
 
 namespace GV300MT
 {

@@ -1,0 +1,9 @@
+namespace GV300MT
+{
+    partial class MainForm
+    {
+        private void InitializeComponentPart3()
+        {
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Globalization;
+
+namespace GV300MT
+{
+	/// <summary>
+	/// One geo-fence as the GTGEO reply holds it; ToString is the command that writes it.
+	/// </summary>
+	public class READDATA_GTGEO_ITEM
+	{
+		public int GEOID;
+		public int Mode;
+		public decimal Longitude;
+		public decimal Latitude;
+		public int Radius;
+		public int CheckInterval;
+		public int TriggerMode;
+		public int TriggerReport;
+
+		/// <summary>
+		/// The 14 fields of a fence: fields 7 to 10 and 13 to 14 stay empty.
+		/// </summary>
+		public override string ToString()
+		{
+			return string.Format(CultureInfo.InvariantCulture, "AT+GTGEO={0},{1},{2},{3},{4},{5},{6},,,,,{7},{8},,,FFFF$",
+				Program.strPassword, GEOID, Mode, Longitude, Latitude, Radius, CheckInterval, TriggerMode, TriggerReport);
+		}
+	}
+
+	/// <summary>
+	/// One OBDII status monitor item as the GTOSM reply holds it; ToString is the command that
+	/// writes it.
+	/// </summary>
+	public class READDATA_GTOSM_ITEM
+	{
+		public int ID;
+		public int Mode;
+		public int ReportMask;
+		public decimal MinThreshold;
+		public decimal MaxThreshold;
+		public int SendInterval;
+
+		/// <summary>
+		/// The 13 fields of an item, in the form of the send-all batch: fields 7 to 13 stay empty.
+		/// </summary>
+		public override string ToString()
+		{
+			return string.Format(@"AT+GTOSM={0},{1},{2},{3},{4},{5},{6},,,,,,,,FFFF$", Program.strPassword,
+				ID, Mode, ReportMask.ToString("X"), Convert.ToInt32(MinThreshold), Convert.ToInt32(MaxThreshold), SendInterval);
+		}
+	}
+
+	/// <summary>
+	/// An item of the GTIOB list; no page fills that list.
+	/// </summary>
+	public class READDATA_GTIOB_ITEM
+	{
+	}
+}
