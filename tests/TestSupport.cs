@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GV300MT;
+using Xunit;
+
+namespace GV300MT.Tests
+{
+    /// <summary>
+    /// Runs the program's forms on the test thread: creates the main form as Main does, pumps its
+    /// messages, and answers the modal boxes it opens, keeping their texts.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly List<string> Dialogs = new List<string>();
+        public static DialogResult Answer = DialogResult.Yes;
+        private static System.Windows.Forms.Timer closer;
+
+        public static MainForm CreateMainForm()
+        {
+            Program.bAutoShowConnectionSetting = false;
+            Program.bAutoShowQuickSettingWizard = false;
+            Program.bEnableSlowClockControl = false;
+            StartCloser();
+            MainForm form = new MainForm();
+            Program.MainForm = form;
+            form.Show();
+            Pump(200);
+            return form;
+        }
+
+        /// <summary>
+        /// Closes every modal GVMessageBox that opens, recording the texts of its labels.
+        /// </summary>
+        public static void StartCloser()
+        {
+            if (closer != null)
+                return;
+            closer = new System.Windows.Forms.Timer { Interval = 50 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (f is GVMessageBox && f.Visible && f.Modal)
+                    {
+                        Dialogs.Add(TextOf(f));
+                        f.DialogResult = Answer;
+                    }
+                }
+            };
+            closer.Start();
+        }
+
+        public static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms)
+                yield return f;
+        }
+
+        public static string TextOf(Control c)
+        {
+            string s = c is Label ? c.Text + "\n" : "";
+            foreach (Control child in c.Controls)
+                s += TextOf(child);
+            return s;
+        }
+
+        public static void Pump(int ms)
+        {
+            Until(() => false, ms);
+        }
+
+        public static bool Until(Func<bool> condition, int timeoutMs)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                if (condition())
+                    return true;
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            Type t = o.GetType();
+            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (f != null)
+                return (T)f.GetValue(o);
+            return (T)t.GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o, null);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            foreach (MethodInfo m in o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                if (m.Name == name && m.GetParameters().Length == args.Length)
+                    return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, name);
+        }
+
+        public static void Click(object o, string handler)
+        {
+            Call(o, handler, null, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// The UI tests share the one display and the program's static state, so they run one at a time.
+    /// </summary>
+    [CollectionDefinition("UI", DisableParallelization = true)]
+    public class UiCollection
+    {
+    }
+}
