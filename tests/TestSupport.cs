@@ -16,6 +16,10 @@ namespace GV300MT.Tests
     {
         public static readonly List<string> Dialogs = new List<string>();
         public static DialogResult Answer = DialogResult.Yes;
+        /// <summary>
+        /// The file name typed into the next open or save file dialog.
+        /// </summary>
+        public static string FileAnswer;
         private static System.Windows.Forms.Timer closer;
 
         public static MainForm CreateMainForm()
@@ -48,6 +52,13 @@ namespace GV300MT.Tests
                         Dialogs.Add(TextOf(f));
                         f.DialogResult = Answer;
                     }
+                    else if (f.GetType().DeclaringType == typeof(CommonDialog) && f.Visible && FileAnswer != null)
+                    {
+                        // Mono's own file dialog: type the name and press its Open/Save button.
+                        Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox)).Text = FileAnswer;
+                        FileAnswer = null;
+                        Find<Button>(f, b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                    }
                 }
             };
             closer.Start();
@@ -57,6 +68,20 @@ namespace GV300MT.Tests
         {
             foreach (Form f in Application.OpenForms)
                 yield return f;
+        }
+
+        public static T Find<T>(Control c, Func<T, bool> match) where T : Control
+        {
+            foreach (Control child in c.Controls)
+            {
+                T hit = child as T;
+                if (hit != null && match(hit))
+                    return hit;
+                hit = Find(child, match);
+                if (hit != null)
+                    return hit;
+            }
+            return null;
         }
 
         public static string TextOf(Control c)
