@@ -542,6 +542,7 @@ namespace GV300MT
             this.CB_LocationByCall_CB_GTCFG_OtherFunctionSettings.SelectedIndex = 0;
             this.CB_HarshBehaviorMonitoringEnable_GB_GTHBM_BasicSetting.SelectedIndex = 0;
             this.CB_DiscardUnknownEvent_GB_GTHBM_BasicSettings.SelectedIndex = 0;
+            this.CB_Mode_GB_GTHBM_BasicSetting.SelectedIndex = 0;
             this.CB_AgpsMode_GB_GTCFG_BooleanSetting.SelectedIndex = 0;
             this.CB_Mode_GB_GTCRA_BasicSettings.SelectedIndex = 0;
             // The LED combo starts on item 2, not 0.

@@ -227,6 +227,14 @@ namespace GV300MT
             this.NUM_Duration_GTPGD.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
             this.NUM_ToggleTimes_GTPGD.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
 
+            this.CB_CommandType_GB_GTACJ_BasicSetting.SelectedIndexChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.CB_TriggerMode_GB_GTACJ_MainSetting.SelectedIndexChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.NUD_HijackButtonTimeout_GB_GTACJ_MainSetting.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.CB_TimeTrigger_GB_GTACJ_MainSetting.SelectedIndexChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.NUD_ValetTimeTrigger_GB_GTACJ_MainSetting.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.NUD_LEDSlowFlash_GB_GTACJ_MainSetting.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.NUD_LEDFastFlash_GB_GTACJ_MainSetting.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
+
 
 
 

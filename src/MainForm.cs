@@ -162,6 +162,8 @@ namespace GV300MT
             // The startup connection dialog can close the form if cancelled, so it runs after
             // setup and before the timers start.
             bInitComplete = true;
+            UpdateAllCommandBox("");
+            TC_MainLayout_SelectedIndexChanged(TC_MainLayout, EventArgs.Empty);
             OpenConnectionSetting(true);
 
             // The timers start last, so no queued command is sent before the port dialog has run.
