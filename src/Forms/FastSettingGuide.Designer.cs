@@ -228,9 +228,9 @@ namespace GV300MT
             this.label12.Text = "Buffer Mode:";
             this.CB_BufferMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CB_BufferMode.Items.AddRange(new object[] {
-            "Disable",
-            "Low priority",
-            "High priority"});
+            "Disable buffer",
+            "Low priority buffer",
+            "High priority buffer"});
             this.CB_BufferMode.Location = new System.Drawing.Point(200, 124);
             this.CB_BufferMode.Name = "CB_BufferMode";
             this.CB_BufferMode.Size = new System.Drawing.Size(176, 21);
