@@ -1,0 +1,90 @@
+// Stand-in for two things that Mono's SerialPort lacks and the program's serial code needs (the
+// program's code stays as it is; the ioctls that Open issues are serialshim.c's part):
+// - the ReceivedBytesThreshold setter, which Mono leaves throwing NotImplementedException: its
+//   compiled code is made to jump to one that does nothing (Mono reads without a threshold);
+// - the DataReceived event, which Mono never raises: a worker thread raises it (SerialData.Chars,
+//   as .NET does) for every open SerialPort of the open forms while bytes wait.
+// The launcher starts both and runs the Main of the GV300MT.exe in the current directory (the
+// program's own, where its files and libuser32.so lie); the tests start both too.
+using System;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace SerialShim
+{
+	public static class MonoSerialPort
+	{
+		private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+		private static readonly MethodInfo onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived",
+			Members, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+		private static readonly object[] chars = { Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+			Members, null, new object[] { SerialData.Chars }, null) };
+
+		[DllImport("libc")]
+		private static extern int mprotect(IntPtr addr, UIntPtr len, int prot);
+
+		public static void Start()
+		{
+			// x86-64: movabs rax, <SetThreshold>; jmp rax, over the start of Mono's setter.
+			IntPtr setter = typeof(SerialPort).GetProperty("ReceivedBytesThreshold").GetSetMethod().MethodHandle.GetFunctionPointer();
+			byte[] jump = { 0x48, 0xB8, 0, 0, 0, 0, 0, 0, 0, 0, 0xFF, 0xE0 };
+			BitConverter.GetBytes(typeof(MonoSerialPort).GetMethod("SetThreshold", Members).MethodHandle.GetFunctionPointer().ToInt64()).CopyTo(jump, 2);
+			mprotect(new IntPtr(setter.ToInt64() & ~4095L), (UIntPtr)8192, 7);
+			Marshal.Copy(jump, 0, setter, jump.Length);
+
+			new Thread(Run) { IsBackground = true }.Start();
+		}
+
+		private static void SetThreshold(SerialPort port, int value)
+		{
+		}
+
+		private static void Run()
+		{
+			while (true)
+			{
+				Thread.Sleep(10);
+				try
+				{
+					foreach (SerialPort port in OpenPorts())
+					{
+						if (port.IsOpen && port.BytesToRead > 0)
+							onDataReceived.Invoke(port, chars);
+					}
+				}
+				catch (Exception)
+				{
+					// A port closed or a form opened meanwhile: look again on the next round.
+				}
+			}
+		}
+
+		private static List<SerialPort> OpenPorts()
+		{
+			List<SerialPort> ports = new List<SerialPort>();
+			foreach (Form f in Application.OpenForms)
+			{
+				foreach (FieldInfo fi in f.GetType().GetFields(Members))
+				{
+					if (fi.FieldType == typeof(SerialPort) && fi.GetValue(f) != null)
+						ports.Add((SerialPort)fi.GetValue(f));
+				}
+			}
+			return ports;
+		}
+	}
+
+	internal static class Launcher
+	{
+		[STAThread]
+		private static void Main()
+		{
+			MonoSerialPort.Start();
+			Assembly.LoadFrom("GV300MT.exe").EntryPoint.Invoke(null, null);
+		}
+	}
+}
