@@ -2,6 +2,18 @@ namespace GV300MT
 {
     partial class MainForm
     {
+        /// <summary>
+        /// Disposes the components (the timers among them) with the form.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows Form Designer generated fields
 
         private System.ComponentModel.IContainer components;

@@ -45,7 +45,7 @@ namespace GV300MT.Tests
     }
 
     [Collection("UI")]
-    public class DeviceTests : IClassFixture<DeviceLine>
+    public class DeviceTests
     {
         private readonly DeviceLine line;
 

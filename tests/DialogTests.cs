@@ -10,26 +10,11 @@ namespace GV300MT.Tests
     [Collection("UI")]
     public class DialogTests
     {
-        /// <summary>
-        /// ExecuteCmd refuses without an open port, so spCOM gets the first listed port that opens
-        /// (the device stand-in's, or a serial port of the machine).
-        /// </summary>
-        private static void OpenAnyPort(MainForm form)
+        private readonly DeviceLine line;
+
+        public DialogTests(DeviceLine line)
         {
-            foreach (string port in SerialPort.GetPortNames())
-            {
-                SerialPort sp = new SerialPort(port);
-                try
-                {
-                    sp.Open();
-                    Ui.Set(form, "spCOM", sp);
-                    return;
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-            Assert.Fail("no serial port opens");
+            this.line = line;
         }
 
         private static ListViewItem AddLogRow(MainForm form, string cmd, string text)
@@ -49,14 +34,13 @@ namespace GV300MT.Tests
             {
                 ConnectionSetting dlg = new ConnectionSetting(false);
                 ComboBox ports = Ui.Get<ComboBox>(dlg, "CB_COMPort");
-                ports.SelectedIndex = ports.Items.Add("/dev/ttyGVNONE");
+                ports.SelectedItem = line.Port;
                 Ui.Get<ComboBox>(dlg, "CB_BaudRate").SelectedItem = "9600";
-                Ui.Dialogs.Clear();
                 Ui.Click(dlg, "btnOK_Click");
 
-                Assert.Equal("/dev/ttyGVNONE", form.strPortName);
                 Assert.Equal("9600", form.strBaudRate);
-                Assert.Contains("/dev/ttyGVNONE, it can't be opened", Ui.Dialogs[0]);
+                Assert.True(Ui.Get<SerialPort>(form, "spCOM").IsOpen);
+                Assert.Equal(line.Port, Ui.Get<SerialPort>(form, "spCOM").PortName);
                 dlg.Dispose();
             }
             finally
@@ -100,7 +84,7 @@ namespace GV300MT.Tests
             MainForm form = Ui.CreateMainForm();
             try
             {
-                OpenAnyPort(form);
+                form.OpenComPort(line.Port, "115200", false);
                 AddLogRow(form, "AT+GTTMA=000000,+,0,0,0,,,,,,FFFF$", "Write GTTMA").Selected = true;
                 Ui.Click(form, "TSMI_ReExecute_Click");
 
@@ -145,7 +129,7 @@ namespace GV300MT.Tests
             MainForm form = Ui.CreateMainForm();
             try
             {
-                OpenAnyPort(form);
+                form.OpenComPort(line.Port, "115200", false);
                 FastSettingGuide wizard = new FastSettingGuide();
                 Ui.Get<TextBox>(wizard, "TB_APN").Text = "internet";
                 Ui.Get<ComboBox>(wizard, "CB_ReportMode").SelectedIndex = 4;

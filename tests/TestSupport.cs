@@ -55,7 +55,7 @@ namespace GV300MT.Tests
                     else if (f.GetType().DeclaringType == typeof(CommonDialog) && f.Visible && FileAnswer != null)
                     {
                         // Mono's own file dialog: type the name and press its Open/Save button.
-                        Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox)).Text = FileAnswer;
+                        Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileAnswer;
                         FileAnswer = null;
                         Find<Button>(f, b => b.Text == "Open" || b.Text == "Save").PerformClick();
                     }
@@ -144,7 +144,7 @@ namespace GV300MT.Tests
     /// The UI tests share the one display and the program's static state, so they run one at a time.
     /// </summary>
     [CollectionDefinition("UI", DisableParallelization = true)]
-    public class UiCollection
+    public class UiCollection : ICollectionFixture<DeviceLine>
     {
     }
 }
