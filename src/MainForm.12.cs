@@ -286,6 +286,7 @@ namespace GV300MT
             UpdateCommandBoxInner(head, null, "");
             btnRead.Enabled = dicCommandList.ContainsKey(head) && head != "GTRTO";
             btnExecuteCmd.Enabled = head != "Welcome";
+            PL_CommandRegion.Visible = head != "Welcome";
         }
 
         /// <summary>
