@@ -80,6 +80,28 @@ namespace GV300MT.Tests
         }
 
         [Fact]
+        public void WithSlowClockControlAPageRunsAllSevenSteps()
+        {
+            Run("GTTOW", form =>
+            {
+                Program.bEnableSlowClockControl = true;
+                try
+                {
+                    Ui.Click(form, "btnExecuteCmd_Click");
+                    Assert.True(Idle(form, 10000));
+                    ATCommand atc = Ui.Get<ATCommand>(form, "atLastCommand");
+                    Assert.Equal(CommandStep.OpenSlowClock, atc.Step);
+                    Assert.Equal(CommandStatus.OK, atc.CmdStatus);
+                    Assert.Equal("Write GTTOW: OK", LastResult(form));
+                }
+                finally
+                {
+                    Program.bEnableSlowClockControl = false;
+                }
+            });
+        }
+
+        [Fact]
         public void AGTCFGWriteAdoptsTheNewPassword()
         {
             Run("GTCFG", form =>
