@@ -67,7 +67,6 @@ namespace GV300MT
 			Type = type;
 			SingleCommand = cmd;
 			Command = new string[] { "AT+ESLP=0", "AT+CSUB", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+MCUCMD=17", cmd, "AT+ESLP=1" };
-			Step = type == CommandType.SingleCommand ? CommandStep.ExecuteCommand : CommandStep.StopSlowClock;
 		}
 	}
 

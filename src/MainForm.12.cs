@@ -220,7 +220,7 @@ namespace GV300MT
         /// <summary>
         /// AT+head=password,fields,FFFF$ with numbers in invariant form.
         /// </summary>
-        private static string Command(string head, params object[] fields)
+        internal static string Command(string head, params object[] fields)
         {
             string cmd = "AT+" + head + "=" + Program.strPassword;
             foreach (object field in fields)

@@ -21,10 +21,10 @@ namespace GV300MT.Tests
             Ui.Dialogs.Clear();
         }
 
-        private MainForm Connect(string port)
+        private MainForm Connect()
         {
             MainForm form = Ui.CreateMainForm();
-            form.OpenComPort(port, "115200", false);
+            form.OpenComPort(line.Port, "115200", false);
             Idle(form, 15000);
             Ui.Dialogs.Clear();
             return form;
@@ -49,7 +49,7 @@ namespace GV300MT.Tests
 
         private void Run(string page, System.Action<MainForm> act)
         {
-            MainForm form = Connect(line.Port);
+            MainForm form = Connect();
             try
             {
                 Show(form, page);

@@ -41,9 +41,8 @@ namespace GV300MT
         /// </summary>
         private string BuildCommand()
         {
-            return string.Format("AT+GTQSS={0},{1},{2},{3},{4},,{5},{6},{7},{8},{9},{10},{11},{12},{13},FFFF$",
-                Program.strPassword, TB_APN.Text, TB_APNUserName.Text, TB_APNPassword.Text,
-                CB_ReportMode.SelectedIndex, CB_BufferMode.SelectedIndex,
+            return MainForm.Command("GTQSS", TB_APN.Text, TB_APNUserName.Text, TB_APNPassword.Text,
+                CB_ReportMode.SelectedIndex, "", CB_BufferMode.SelectedIndex,
                 TB_MainServerIP.Text, NUD_MainServerPort.Value, TB_BackupServerIP.Text, NUD_BackupServerPort.Value,
                 TB_SMSGateway.Text, NUD_HeartbeatInterval.Value, CB_SACKEnable.Checked ? 1 : 0, CB_ProtocolFormat.SelectedIndex);
         }
