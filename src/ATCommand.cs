@@ -35,9 +35,6 @@ namespace GV300MT
 	}
 
 	/// <summary>
-	/// bSuccess is a CommandStatus, so it can also be Executing.
-	/// </summary>
-	/// <summary>
 	/// One queued command. A ComplexCommand is sent as the steps of Command in order, the command
 	/// itself at step 5; a SingleCommand is sent as SingleCommand alone.
 	/// </summary>
@@ -70,5 +67,8 @@ namespace GV300MT
 		}
 	}
 
+	/// <summary>
+	/// bSuccess is a CommandStatus, so it can also be Executing.
+	/// </summary>
 	public delegate void UpdateATCommand(ATCommand atc, CommandStatus bSuccess);
 }

@@ -11,7 +11,8 @@ namespace GV300MT
         private SerialPort spCOM = null;
         private Parity parityMode = Parity.None;
         /// <summary>
-        /// Set while the port is being closed, so the receive handler ignores what still arrives.
+        /// While set, the receive handler ignores what arrives. OpenComPort clears it before each
+        /// open; nothing in the tool sets it.
         /// </summary>
         private bool m_IsTryToClosePort = false;
 

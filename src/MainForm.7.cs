@@ -7,8 +7,6 @@ using System.IO;
 using System.Management;
 using System.Net.Sockets;
 
-
-
 namespace GV300MT
 {
     public partial class MainForm : Form

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace GV300MT
 {
     /// <summary>
-    /// The Quick Setting Wizard: three steps over the values of the GTQSS page, sent as one
-    /// command at Finish.
+    /// The Quick Setting Wizard: three steps of its own fields (GPRS, backend server and other
+    /// settings) built into one GTQSS command and sent at Finish.
     /// </summary>
     public partial class FastSettingGuide : Form
     {
