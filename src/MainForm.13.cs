@@ -9,24 +9,35 @@ namespace GV300MT
 {
     public partial class MainForm : Form
     {
+        #region [ Raw view, About and tray icon ]
+        /// <summary>
+        /// Shows the raw COM view as the Ctrl+L hot key does (WndProc).
+        /// </summary>
         private void TSB_ShowRawView_Click(object sender, EventArgs e)
         {
             rcvForm.Opacity = 1;
             rcvForm.Show();
         }
 
+        /// <summary>
+        /// The tool's name and version and the firmware version it suits.
+        /// </summary>
         private void TTSMI_About_Click(object sender, EventArgs e)
         {
             new GVMessageBox(string.Format("{0} R{1}\r\nSuits firmware version {2}", Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.FIRMWARE_SubVersion),
                 "About " + Program.SOFTWARE_NAME, true).ShowDialog();
         }
 
+        /// <summary>
+        /// Brings the window back from the tray or the taskbar.
+        /// </summary>
         private void NI_Main_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             this.Show();
             this.WindowState = FormWindowState.Normal;
             this.Activate();
         }
+        #endregion
 
         #region [ Operation Log menu ]
         private void CMS_ATLog_Opening(object sender, CancelEventArgs e)
@@ -101,11 +112,18 @@ namespace GV300MT
         }
 
         /// <summary>
-        /// Drops the commands still waiting; the one executing runs to its end.
+        /// Drops the commands still waiting; the one executing runs to its end. A running batch
+        /// ends with them: its handler gets one None event with the total set to the replies
+        /// counted so far, and reports the commands not answered as incomplete.
         /// </summary>
         private void TSMI_ClearQueue_Click(object sender, EventArgs e)
         {
             Queue_ATCs.Clear();
+            if (bBATExecuting && atCommandHandler != null)
+            {
+                iTotalExecutiveCommandCounter = iExecutiveCommandCounter;
+                atCommandHandler(atLastCommand, CommandStatus.None);
+            }
         }
         #endregion
     }

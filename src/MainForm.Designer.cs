@@ -228,6 +228,7 @@ namespace GV300MT
             this.NUM_ToggleTimes_GTPGD.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
 
             this.CB_CommandType_GB_GTACJ_BasicSetting.SelectedIndexChanged += new System.EventHandler(this.CommandInput_TextChanged);
+            this.CB_CommandType_GB_GTACJ_BasicSetting.SelectedIndexChanged += new System.EventHandler(this.CB_CommandType_GB_GTACJ_BasicSetting_SelectedIndexChanged);
             this.CB_TriggerMode_GB_GTACJ_MainSetting.SelectedIndexChanged += new System.EventHandler(this.CommandInput_TextChanged);
             this.NUD_HijackButtonTimeout_GB_GTACJ_MainSetting.ValueChanged += new System.EventHandler(this.CommandInput_TextChanged);
             this.CB_TimeTrigger_GB_GTACJ_MainSetting.SelectedIndexChanged += new System.EventHandler(this.CommandInput_TextChanged);

@@ -69,8 +69,6 @@ namespace GV300MT
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            this.Text = String.Format("Welcome - {0} R{1}", Program.SOFTWARE_NAME, Program.SOFTWARE_VER);
-
             this.TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
 
             #region [ Watch USB status event ]
@@ -106,6 +104,8 @@ namespace GV300MT
             TC_MainLayout.ItemSize = new System.Drawing.Size(0, 1);
             SetATLog(false);
             InitMainFormLoad();
+            // Set after InitMainFormLoad, whose anti-carjacking command choice sets the title too.
+            this.Text = String.Format("Welcome - {0} R{1}", Program.SOFTWARE_NAME, Program.SOFTWARE_VER);
 
             NI_Main.BalloonTipTitle = Program.SOFTWARE_NAME;
 
@@ -159,11 +159,11 @@ namespace GV300MT
             }
             #endregion
 
-            // The startup connection dialog can close the form if cancelled, so it runs after
-            // setup and before the timers start.
             bInitComplete = true;
             UpdateAllCommandBox("");
             TC_MainLayout_SelectedIndexChanged(TC_MainLayout, EventArgs.Empty);
+            // The startup connection dialog can close the form if cancelled, so it runs after
+            // setup and before the timers start.
             OpenConnectionSetting(true);
 
             // The timers start last, so no queued command is sent before the port dialog has run.

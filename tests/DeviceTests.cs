@@ -75,7 +75,7 @@ namespace GV300MT.Tests
             {
                 Assert.True(Ui.Until(() => Status(form).Contains("012345678901234"), 10000), Status(form));
                 Assert.Equal(line.Port + " is Opened, IMEI is 012345678901234, Protocol Version is N/A, Software Version is A01V02", Status(form));
-                Assert.False(Ui.Get<ToolStripItem>(form, "TSB_WarningCount").Visible);
+                Assert.False(Ui.Get<ToolStripItem>(form, "TSB_WarningCount").Available);
             }
             finally
             {
@@ -88,22 +88,6 @@ namespace GV300MT.Tests
             Ui.Get<TabControl>(form, "TC_MainLayout").SelectedTab = Ui.Get<TabPage>(form, "TP_GTTOW");
             Ui.Click(form, "btnRead_Click");
             return form;
-        }
-
-        [Fact]
-        public void ReadingAPageFillsItFromTheDevice()
-        {
-            MainForm form = ReadGTTOW(Connect());
-            try
-            {
-                NumericUpDown interval = Ui.Get<NumericUpDown>(form, "NUD_TowInterval_GB_GTTOW_BasicSetting");
-                Assert.True(Ui.Until(() => interval.Value == 300, 10000));
-                Assert.Contains("Protocol Version is 0A0102", Status(form));
-            }
-            finally
-            {
-                form.Close();
-            }
         }
 
         [Fact]

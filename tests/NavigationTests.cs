@@ -29,16 +29,29 @@ namespace GV300MT.Tests
                     LinkLabel link = f.GetValue(form) as LinkLabel;
                     if (link == null)
                         continue;
-                    pages.SelectedIndex = 5;
-                    Ui.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                     string command;
                     if (!named.TryGetValue(f.Name, out command))
                         command = f.Name.Substring(3);
+                    pages.SelectedIndex = command == "Welcome" ? 5 : 0;
+                    form.Text = "";
+                    Ui.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                     Assert.True(link.Parent != null, f.Name);
                     Assert.Equal(command, pages.SelectedTab.Text);
+                    Assert.EndsWith(" - Manage Tool R1.00", form.Text);
                     reached.Add(pages.SelectedTab);
                 }
                 Assert.Equal(pages.TabPages.Count, reached.Count);
+
+                pages.SelectedTab = Ui.Get<TabPage>(form, "TP_GTACJ");
+                ComboBox type = Ui.Get<ComboBox>(form, "CB_CommandType_GB_GTACJ_BasicSetting");
+                Control main = Ui.Get<Control>(form, "GB_GTACJ_MainSetting");
+                type.SelectedIndex = 0;
+                Assert.False(main.Visible);
+                Assert.Equal("Anti-Carjacking Release Command", Ui.Get<Label>(form, "LB_Caption_TP_GTACJ").Text);
+                Assert.StartsWith("Anti-Carjacking Release Command - ", form.Text);
+                Assert.Equal("AT+GTACJ=000000,0,FFFF$", Ui.Get<TextBox>(form, "TB_Command").Text);
+                type.SelectedIndex = 1;
+                Assert.True(main.Visible);
             }
             finally
             {

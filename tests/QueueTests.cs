@@ -199,6 +199,30 @@ namespace GV300MT.Tests
         }
 
         [Fact]
+        public void ClearingTheQueueDuringReadFromDeviceEndsTheBatch()
+        {
+            Run("GTTOW", form =>
+            {
+                Ui.Click(form, "TSB_RealAllConfiguration_Click");
+                Ui.Pump(300);
+                Show(form, "GTCFG");
+                Assert.False(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
+
+                Ui.Click(form, "TSMI_ClearQueue_Click");
+                Assert.Contains("Read all settings failed, there are", Ui.Dialogs[0]);
+                Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_RealAll").Enabled);
+                Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_ExecuteAll").Enabled);
+                Assert.True(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
+
+                Assert.True(Idle(form, 10000));
+                Ui.Dialogs.Clear();
+                Ui.Click(form, "btnRead_Click");
+                Assert.True(Idle(form, 10000));
+                Assert.Contains("Read settings successfully", Ui.Dialogs[Ui.Dialogs.Count - 1]);
+            });
+        }
+
+        [Fact]
         public void TheToolbarSwitchDisconnectsAndConnects()
         {
             Run("GTTOW", form =>
@@ -225,7 +249,7 @@ namespace GV300MT.Tests
                 Program.Device_VVer = "07";
                 Ui.Call(form, "UpdateCurrentStatusInner", "", "", "A01V07");
                 ToolStripItem warnings = Ui.Get<ToolStripItem>(form, "TSB_WarningCount");
-                Assert.True(warnings.Visible);
+                Assert.True(warnings.Available);
                 Assert.Equal("1", warnings.Text);
             });
         }

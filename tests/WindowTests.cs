@@ -112,7 +112,7 @@ namespace GV300MT.Tests
             try
             {
                 With(form => Assert.True(Ui.Get<Timer>(form, "TIMER_SendMessage").Enabled));
-                Assert.Contains("Exception", File.ReadAllText(path));
+                Assert.Contains("at System.Management.WqlEventQuery", File.ReadAllText(path));
             }
             finally
             {
