@@ -1,7 +1,8 @@
 // Stand-in for two things that Mono's SerialPort lacks and the program's serial code needs (the
 // program's code stays as it is; the ioctls that Open issues are serialshim.c's part):
 // - the ReceivedBytesThreshold setter, which Mono leaves throwing NotImplementedException: its
-//   compiled code is made to jump to one that does nothing (Mono reads without a threshold);
+//   compiled code is made to jump to one that does nothing (Mono reads without a threshold; the
+//   jump is written for x86-64 or Arm64, whichever the process runs on);
 // - the DataReceived event, which Mono never raises: a worker thread raises it (SerialData.Chars,
 //   as .NET does) for every open SerialPort of the open forms while bytes wait.
 // The launcher starts both and runs the Main of the GV300MT.exe in the current directory (the
@@ -26,15 +27,23 @@ namespace SerialShim
 
 		[DllImport("libc")]
 		private static extern int mprotect(IntPtr addr, UIntPtr len, int prot);
+		[DllImport("__Internal")]
+		private static extern void serialshim_clear_cache(IntPtr start, long len);
 
 		public static void Start()
 		{
-			// x86-64: movabs rax, <SetThreshold>; jmp rax, over the start of Mono's setter.
+			// x86-64: movabs rax, <SetThreshold>; jmp rax. Arm64: ldr x16, #8; br x16; <SetThreshold>.
+			// Written over the start of Mono's setter.
 			IntPtr setter = typeof(SerialPort).GetProperty("ReceivedBytesThreshold").GetSetMethod().MethodHandle.GetFunctionPointer();
-			byte[] jump = { 0x48, 0xB8, 0, 0, 0, 0, 0, 0, 0, 0, 0xFF, 0xE0 };
-			BitConverter.GetBytes(typeof(MonoSerialPort).GetMethod("SetThreshold", Members).MethodHandle.GetFunctionPointer().ToInt64()).CopyTo(jump, 2);
+			bool arm64 = RuntimeInformation.ProcessArchitecture == Architecture.Arm64;
+			byte[] jump = arm64 ? new byte[] { 0x50, 0x00, 0x00, 0x58, 0x00, 0x02, 0x1F, 0xD6, 0, 0, 0, 0, 0, 0, 0, 0 }
+				: new byte[] { 0x48, 0xB8, 0, 0, 0, 0, 0, 0, 0, 0, 0xFF, 0xE0 };
+			BitConverter.GetBytes(typeof(MonoSerialPort).GetMethod("SetThreshold", Members).MethodHandle.GetFunctionPointer().ToInt64()).CopyTo(jump, arm64 ? 8 : 2);
 			mprotect(new IntPtr(setter.ToInt64() & ~4095L), (UIntPtr)8192, 7);
 			Marshal.Copy(jump, 0, setter, jump.Length);
+			// Arm64 does not keep the instruction cache coherent with written data.
+			if (arm64)
+				serialshim_clear_cache(setter, jump.Length);
 
 			new Thread(Run) { IsBackground = true }.Start();
 		}

@@ -1,6 +1,8 @@
 /* Stand-in for a real serial port's modem lines, for Mono's SerialPort on a pseudo-terminal
  * (loaded with LD_PRELOAD). Mono's SerialPort.Open sets DTR and RTS with TIOCMGET/TIOCMSET,
- * which a pty refuses with ENOTTY; here the modem-line ioctls succeed (lines read as off). */
+ * which a pty refuses with ENOTTY; here the modem-line ioctls succeed (lines read as off).
+ * serialshim_clear_cache flushes the instruction cache over the jump that Launcher writes into
+ * Mono's code on Arm64 (Launcher reaches it through DllImport("__Internal")). */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
@@ -23,4 +25,9 @@ int ioctl(int fd, unsigned long req, ...)
 		return 0;
 	}
 	return r;
+}
+
+void serialshim_clear_cache(char *start, long len)
+{
+	__builtin___clear_cache(start, start + len);
 }
