@@ -7,6 +7,9 @@
 //   as .NET does) for every open SerialPort of the open forms while bytes wait.
 // The launcher starts both and runs the Main of the GV300MT.exe in the current directory (the
 // program's own, where its files and libuser32.so lie); the tests start both too.
+// The launcher also delivers the hot keys that the program registers with stubs/user32: a key
+// press in the program's windows whose combination libuser32.so keeps posts WM_HOTKEY with the
+// kept id to the kept window.
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -87,12 +90,38 @@ namespace SerialShim
 		}
 	}
 
+	internal class HotKeys : IMessageFilter
+	{
+		[DllImport("./libuser32.so")]
+		private static extern IntPtr HotKeyWindow(int fsModifiers, Keys vk, out int id);
+
+		private static readonly Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+		private static readonly MethodInfo postMessage = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
+			.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+
+		// WM_KEYDOWN or WM_SYSKEYDOWN; modifiers as RegisterHotKey's MOD_ values (Alt 1, Ctrl 2, Shift 4).
+		public bool PreFilterMessage(ref Message m)
+		{
+			if (m.Msg != 0x0100 && m.Msg != 0x0104)
+				return false;
+			Keys k = Control.ModifierKeys;
+			int mods = ((k & Keys.Alt) != 0 ? 1 : 0) | ((k & Keys.Control) != 0 ? 2 : 0) | ((k & Keys.Shift) != 0 ? 4 : 0);
+			int id;
+			IntPtr hWnd = HotKeyWindow(mods, (Keys)(m.WParam.ToInt64() & 0xFFFF), out id);
+			if (hWnd == IntPtr.Zero)
+				return false;
+			postMessage.Invoke(null, new object[] { hWnd, Enum.ToObject(msg, 0x0312), (IntPtr)id, IntPtr.Zero });
+			return true;
+		}
+	}
+
 	internal static class Launcher
 	{
 		[STAThread]
 		private static void Main()
 		{
 			MonoSerialPort.Start();
+			Application.AddMessageFilter(new HotKeys());
 			Assembly.LoadFrom("GV300MT.exe").EntryPoint.Invoke(null, null);
 		}
 	}
