@@ -11,8 +11,8 @@ namespace GV300MT
         private SerialPort spCOM = null;
         private Parity parityMode = Parity.None;
         /// <summary>
-        /// While set, the receive handler ignores what arrives. OpenComPort clears it before each
-        /// open; nothing in the tool sets it.
+        /// While set, the receive handler ignores what arrives. DisposeComPort sets it before it
+        /// closes the port; OpenComPort clears it before each open.
         /// </summary>
         private bool m_IsTryToClosePort = false;
 

@@ -616,7 +616,8 @@ namespace GV300MT
                             case "GTOWH":
                                 if (int.TryParse(comd.Attributes["Mode"].InnerText, out int_value))
                                 {
-                                    CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex = int_value;
+                                    // The saved mode 3 (automatic) is shown as index 1.
+                                    CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex = int_value == 3 ? 1 : int_value;
                                 }
                                 // The day-of-work value is a hex bit mask. Bit l checks item l, so
                                 // "1F" checks items 0 to 4.

@@ -1325,7 +1325,7 @@ namespace GV300MT
 			this.Activated += new System.EventHandler(this.MainForm_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
 			this.Shown += new System.EventHandler(this.MainForm_Shown);
-			this.Leave += new System.EventHandler(this.MainForm_Leave);
+			this.Deactivate += new System.EventHandler(this.MainForm_Deactivate);
 			this.MS_Main.ResumeLayout(false);
 			this.MS_Main.PerformLayout();
 			this.SS_Main.ResumeLayout(false);

@@ -6,6 +6,7 @@ using System.IO;
 
 using System.Management;
 using System.Net.Sockets;
+using System.Security;
 
 namespace GV300MT
 {
@@ -47,7 +48,7 @@ namespace GV300MT
                 // The root attributes come from Program-wide values, not from the form, so they
                 // describe the tool and the connected device at the moment of saving.
                 sw.WriteLine("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" Mcuversion=\"{8}\" HardwareVersion=\"{9}\">",
-                    Program.strPassword,
+                    SecurityElement.Escape(Program.strPassword),
                     Program.SOFTWARE_NAME,
                     Program.SOFTWARE_VER,
                     Program.FIRMWARE_SubVersion,
@@ -58,20 +59,20 @@ namespace GV300MT
                     Program.SOFTWARE_MCURVer,
                     Program.SOFTWARE_HWVer);
 
-                // Control text is inserted into attribute values as typed. Nothing is escaped, so
-                // the text appears in the file exactly as entered.
-                sw.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>", TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_APNPassword_GB_GTBSI_GPRSSetting.Text));
+                // Control text is escaped for the attribute values, so quotes, ampersands and angle
+                // brackets load back as typed.
+                sw.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>", SecurityElement.Escape(TB_APN_GB_GTBSI_GPRSSetting.Text), SecurityElement.Escape(TB_APNUserName_GB_GTBSI_GPRSSetting.Text), SecurityElement.Escape(TB_APNPassword_GB_GTBSI_GPRSSetting.Text)));
 
                 // Combo boxes are stored by SelectedIndex, not by their text. Reordering items in
                 // any such combo therefore changes the saved values.
                 sw.WriteLine(string.Format("<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferMode=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\" BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\" SACKEnable=\"{8}\" ProtocolFormat=\"{9}\" />",
                         CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex,
                         CB_BufferMode_GB_GTSRI_OtherSetting.SelectedIndex,
-                        TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text,
+                        SecurityElement.Escape(TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text),
                         NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value,
-                        IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text,
+                        SecurityElement.Escape(IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text),
                         NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Value,
-                        TB_SMSGateway_GB_GTSRI_OtherSetting.Text,
+                        SecurityElement.Escape(TB_SMSGateway_GB_GTSRI_OtherSetting.Text),
                         NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value,
                         CB_SACKEnable_GB_GTSRI_OtherSetting.Checked == true ? 0x01 : 0x00,
                         CB_ProtocolFormat_GB_GTSRI_OtherSetting.SelectedIndex));
@@ -79,16 +80,16 @@ namespace GV300MT
                 // GTQSS repeats the GTBSI and GTSRI fields but reads its own set of controls, so
                 // the two groups can hold different values.
                 sw.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferMode=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\" ProtocolFormat=\"{12}\"/>",
-                    TB_APN_GB_GTQSS_GPRSSetting.Text,
-                    TB_APNUserName_GB_GTQSS_GPRSSetting.Text,
-                    TB_APNPassword_GB_GTQSS_GPRSSetting.Text,
+                    SecurityElement.Escape(TB_APN_GB_GTQSS_GPRSSetting.Text),
+                    SecurityElement.Escape(TB_APNUserName_GB_GTQSS_GPRSSetting.Text),
+                    SecurityElement.Escape(TB_APNPassword_GB_GTQSS_GPRSSetting.Text),
                     CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex,
                     CB_BufferMode_GB_GTQSS_OtherSetting.SelectedIndex,
-                    TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text,
+                    SecurityElement.Escape(TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text),
                     NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value,
-                    IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text,
+                    SecurityElement.Escape(IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text),
                     NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value,
-                    TB_SMSGateway_GB_GTQSS_OtherSetting.Text,
+                    SecurityElement.Escape(TB_SMSGateway_GB_GTQSS_OtherSetting.Text),
                     NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value,
                     CB_SACKEnable_GB_GTQSS_OtherSetting.Checked == true ? 0x01 : 0x00,
                     CB_ProtocolFormat_GB_GTQSS_OtherSetting.SelectedIndex));
@@ -158,8 +159,8 @@ namespace GV300MT
                 // written as the control's decimal Value.
                 sw.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" ODOMileageMode=\"{4}\" ReportCompositionMask=\"{5}\" PowerSavingEnable=\"{6}\" SleepMode=\"{7}\" EventMask=\"{8}\"  NoIgnitionMode=\"{9}\"  LEDOn=\"{10}\" InfoReportEnable=\"{11}\" InfoReportInterval=\"{12}\" LocationByCall=\"{13}\" BackupBatterySupply=\"{14}\" BackupBatteryChargeMode=\"{15}\" AgpsMode=\"{16}\" GSMReport=\"{17}\"  GPSLostTime=\"{18}\" GPSAntennaMode=\"{19}\" GPSAntennaTimeout=\"{20}\"/>", 			
 
-                    TB_NewPassword_GB_GTCFG_OtherSetting.Text,
-                    TB_DeviceName_GB_GTCFG_OtherSetting.Text,
+                    SecurityElement.Escape(TB_NewPassword_GB_GTCFG_OtherSetting.Text),
+                    SecurityElement.Escape(TB_DeviceName_GB_GTCFG_OtherSetting.Text),
                     CB_ODOEnable_GB_GTCFG_OdographSetting.Checked == true ? 0x01 : 0x00,
                     NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value,
                     CB_ODOMileageMode_GB_GTCFG_OdometerSetting.SelectedIndex,
@@ -194,14 +195,14 @@ namespace GV300MT
                     NUD_HourOffset_GB_GTTMA_BasicSetting.Value,
                     NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value,
                     CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked == true ? 0x01 : 0x00,
-                    TB_UTCTime_GB_GTTMA_BasicSetting.Text));
+                    SecurityElement.Escape(TB_UTCTime_GB_GTTMA_BasicSetting.Text)));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTFRI\" Mode=\"{0}\" DiscardNoFix=\"{1}\" PeriodEnable=\"{2}\" StartTime=\"{3}\" EndTime=\"{4}\" SendInterval=\"{5}\" Distance=\"{6}\" Mileage=\"{7}\" CornerReport=\"{8}\" IGFReportInterval=\"{9}\"/>",
                     CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex,
                     CB_DiscardNoFix_GB_GTFRI_OtherSetting.Checked == true ? 0x01 : 0x00,
                     CB_PeriodEnable_GB_GTFRI_OtherSetting.Checked == true ? 0x01 : 0x00,
-                    TB_StartTime_GB_GTFRI_BasicSetting.Text,
-                    TB_EndTime_GB_GTFRI_BasicSetting.Text,
+                    SecurityElement.Escape(TB_StartTime_GB_GTFRI_BasicSetting.Text),
+                    SecurityElement.Escape(TB_EndTime_GB_GTFRI_BasicSetting.Text),
                     NUD_SendInterval_GB_GTFRI_BasicSetting.Value,
                     NUD_Distance_GB_GTFRI_MileageSetting.Value,
                     NUD_Mileage_GB_GTFRI_MileageSetting.Value,
@@ -267,11 +268,11 @@ namespace GV300MT
                 }
                 sw.WriteLine(string.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleConfigurationCommand=\"{1}\" />",
                         intSubCommand.ToString("X"),
-                        CB_SingleConfigurationCommand_GTRTO_BasicSettings.Text));
+                        SecurityElement.Escape(CB_SingleConfigurationCommand_GTRTO_BasicSettings.Text)));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" />",
                         CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked == true ? 0x01 : 0x00,
-                        TB_PIN_GB_GTPIN_BasicSetting.Text));
+                        SecurityElement.Escape(TB_PIN_GB_GTPIN_BasicSetting.Text)));
 
                 // Day-of-work bit i corresponds to checked day item i. The value is written as
                 // hex.
@@ -285,41 +286,40 @@ namespace GV300MT
                     }
                 }
 
-                // The branch depends on the selected row of the day list, not on the mode combo.
-                // When that row is 1, Mode is written as 3 whatever the mode combo shows.
-                if (CLB_DayOfWork_GB_GTOWH_BasicSetting.SelectedIndex == 1)
+                // Mode index 1 (automatic) is written as the device's mode 3.
+                if (CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex == 1)
                 {
                     sw.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\"/>",
                         3,
                         strDayOfWork_GTOWH.ToString("X"),
-                        TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text,
-                        TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text,
-                        TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text,
-                        TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text));
+                        SecurityElement.Escape(TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text),
+                        SecurityElement.Escape(TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text),
+                        SecurityElement.Escape(TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text),
+                        SecurityElement.Escape(TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text)));
                 }
                 else
                 {
                     sw.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\"/>",
                         CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex,
                         strDayOfWork_GTOWH.ToString("X"),
-                        TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text,
-                        TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text,
-                        TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text,
-                        TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text));
+                        SecurityElement.Escape(TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text),
+                        SecurityElement.Escape(TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text),
+                        SecurityElement.Escape(TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text),
+                        SecurityElement.Escape(TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text)));
                 }
 
                 sw.WriteLine(string.Format("<Command Type=\"GTDOG\" Mode=\"{0}\" IgnitionFrequency=\"{1}\" Interval=\"{2}\" Time=\"{3}\" ReportBeforeReboot=\"{4}\"  GSMInterval=\"{5}\" PDPInterval=\"{6}\"/>",
                     CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex,
                     NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value,
                     NUD_Interval_GB_GTDOG_BasicSetting.Value,
-                    TB_Time_GB_GTDOG_BasicSetting.Text,
+                    SecurityElement.Escape(TB_Time_GB_GTDOG_BasicSetting.Text),
                     CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked == true ? 0x01 : 0x00,
                     NUD_GSMInterval_GB_GTDOG_OtherSetting.Value,
                     NUD_PDPInterval_GB_GTDOG_OtherSetting.Value));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTHMC\" HourMeterEnable=\"{0}\" InitialHourMeterCount=\"{1}\" />",
                         CB_HourMeterEnable_GB_GTHMC_BasicSetting.Checked == true ? 0x01 : 0x00,
-                        TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text));
+                        SecurityElement.Escape(TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text)));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTHBM\" HarshBehaviorMonitoringEnable=\"{0}\" DiscardUnknownEvent=\"{1}\" HighSpeed=\"{2}\" HighSpeedVhb=\"{3}\" HighSpeedVha=\"{4}\" MediumSpeed=\"{5}\" MediumSpeedVhb=\"{6}\" MediumSpeedVha=\"{7}\" NormalSpeedVhb=\"{8}\" NormalSpeedVha=\"{9}\" TurnAndBrakeThreshold=\"{10}\" TurnAndBrakeDuration=\"{11}\" AccelerateThreshold=\"{12}\" AccelerateDuration=\"{13}\" />",
                     CB_HarshBehaviorMonitoringEnable_GB_GTHBM_BasicSetting.SelectedIndex,
@@ -370,16 +370,16 @@ namespace GV300MT
                     strDayOfWork_GTWLT.ToString(),
                     NUD_StartIndex_GB_GTWLT_MainSetting.Value,
                     NUD_EndIndex_GB_GTWLT_MainSetting.Value,
-                    TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber2_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber3_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber4_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber5_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber6_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber7_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber8_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber9_GB_GTHMC_PhoneNumberListSetting.Text,
-                    TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting.Text));
+                    SecurityElement.Escape(TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber2_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber3_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber4_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber5_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber6_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber7_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber8_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber9_GB_GTHMC_PhoneNumberListSetting.Text),
+                    SecurityElement.Escape(TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting.Text)));
 
                 // The GTHRM masks each map item i straight to bit i. The separate counters always
                 // equal i.
@@ -488,8 +488,8 @@ namespace GV300MT
                     strGRDMask_GTHRM.ToString("X"),
                     strOBDMask_GTHRM.ToString("X")));
 
-                // SelectedItem is read for MotionThreshold rather than SelectedIndex, so the
-                // item's text is stored. With nothing selected this call has no item to convert.
+                // The combo list starts at threshold 2, so MotionThreshold is the index plus 2, as
+                // the GTTOW command is built.
                 sw.WriteLine(string.Format("<Command Type=\"GTTOW\" TowEnable=\"{0}\" EngineOfftoTow=\"{1}\" FakeTowDelay=\"{2}\" TowInterval=\"{3}\" RestDuration=\"{4}\" MotionDuration=\"{5}\" MotionThreshold=\"{6}\"/>",
                     CB_TowEnable_GB_GTTOW_BasicSetting.Checked == true ? 0x01 : 0x00,
                     NUD_EngineOfftoTow_GB_GTTOW_BasicSetting.Value,
@@ -497,7 +497,7 @@ namespace GV300MT
                     NUD_TowInterval_GB_GTTOW_BasicSetting.Value,
                     NUD_RestDuration_GB_GTTOW_OtherSetting.Value,
                     NUD_MotionDuration_GB_GTTOW_OtherSetting.Value,
-                    CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem.ToString()));
+                    CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedIndex + 2));
 
                 // Items 0 to 16 map to bits 0 to 16. From item 17 onward the bit jumps to 0x13,
                 // which is 19, so bits 17 and 18 are never set. Item 17 sets bit 19 and item 18

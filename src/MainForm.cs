@@ -232,7 +232,7 @@ namespace GV300MT
                             HotKey.KeyModifiers.Ctrl, Keys.L);
         }
 
-        private void MainForm_Leave(object sender, EventArgs e)
+        private void MainForm_Deactivate(object sender, EventArgs e)
         {
             HotKey.UnregisterHotKey(this.Handle, 100);
         }
@@ -314,6 +314,13 @@ namespace GV300MT
         #region [ MEW_WatchDeletion_EventArrived ]
         private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            // WMI raises this on its own thread; the port and the form are handled on the form's.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived), sender, e);
+                return;
+            }
+
             if (this.FormCS != null)
             {
                 this.FormCS.RefreshCOMPort();
@@ -321,7 +328,7 @@ namespace GV300MT
 
             // The loop variable shadows the field, so the comparison uses this.strPortName. bFound
             // starts true and is cleared while the open port's name is still listed, so true means
-            // the port has disappeared.
+            // the port has disappeared. Only an open port can be lost.
             string[] strPortNames = System.IO.Ports.SerialPort.GetPortNames();
             bool bFound = true;
 
@@ -334,7 +341,7 @@ namespace GV300MT
                 }
             }
 
-            if (bFound)
+            if (bFound && spCOM != null)
             {
                 DisposeComPort();
                 UpdateCurrentStatus("","","");  
@@ -907,6 +914,8 @@ namespace GV300MT
                 {
                     try
                     {
+                        // The receive handler ignores what still arrives while the port closes.
+                        m_IsTryToClosePort = true;
                         spCOM.DiscardInBuffer();
                         spCOM.DiscardOutBuffer();
                         spCOM.Close();                        

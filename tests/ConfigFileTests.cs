@@ -51,6 +51,34 @@ namespace GV300MT.Tests
         }
 
         [Fact]
+        public void MarkupTheAutomaticModeAndAnEmptyThresholdSaveAndLoadBack()
+        {
+            MainForm form = Ui.CreateMainForm();
+            try
+            {
+                TextBox password = Ui.Get<TextBox>(form, "TB_APNPassword_GB_GTBSI_GPRSSetting");
+                ComboBox workingHoursMode = Ui.Get<ComboBox>(form, "CB_Mode_GB_GTOWH_BasicSetting");
+                password.Text = "p\"w&<x>";
+                workingHoursMode.SelectedIndex = 1;
+                Ui.Get<ComboBox>(form, "CB_MotionThreshold_GB_GTTOW_OtherSetting").SelectedIndex = -1;
+                string path = SaveAll(form);
+                Assert.Contains("<Command Type=\"GTOWH\" Mode=\"3\"", File.ReadAllText(path));
+
+                password.Text = "changed";
+                workingHoursMode.SelectedIndex = 0;
+                Ui.Answer = DialogResult.Yes;
+                LoadFrom(form, path);
+
+                Assert.Equal("p\"w&<x>", password.Text);
+                Assert.Equal(1, workingHoursMode.SelectedIndex);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void FileOfAnotherToolIsLeftUnloadedWhenTheUserDeclines()
         {
             MainForm form = Ui.CreateMainForm();

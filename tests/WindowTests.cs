@@ -48,6 +48,19 @@ namespace GV300MT.Tests
         }
 
         [Fact]
+        public void CtrlLIsHeldOnlyWhileTheWindowIsActive()
+        {
+            With(form =>
+            {
+                Ui.Call(form, "OnActivated", System.EventArgs.Empty);
+                Assert.False(HotKey.RegisterHotKey(System.IntPtr.Zero, 1, HotKey.KeyModifiers.Ctrl, Keys.L));
+                Ui.Call(form, "OnDeactivate", System.EventArgs.Empty);
+                Assert.True(HotKey.RegisterHotKey(System.IntPtr.Zero, 1, HotKey.KeyModifiers.Ctrl, Keys.L));
+                HotKey.UnregisterHotKey(System.IntPtr.Zero, 1);
+            });
+        }
+
+        [Fact]
         public void OptionsKeepTheSwitchesInTheSettings()
         {
             bool hidden = Settings.Default.HiddenPromptAfterFinished;
