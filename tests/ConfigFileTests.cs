@@ -31,44 +31,27 @@ namespace GV300MT.Tests
             {
                 TextBox apn = Ui.Get<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting");
                 NumericUpDown interval = Ui.Get<NumericUpDown>(form, "NUD_SendInterval_GB_GTFRI_BasicSetting");
-                apn.Text = "saved.apn";
-                interval.Value = 60;
-                string path = SaveAll(form);
-                Assert.Contains("APN=\"saved.apn\"", File.ReadAllText(path));
-
-                apn.Text = "changed";
-                interval.Value = 90;
-                Ui.Answer = DialogResult.Yes;
-                LoadFrom(form, path);
-
-                Assert.Equal("saved.apn", apn.Text);
-                Assert.Equal(60, interval.Value);
-            }
-            finally
-            {
-                form.Close();
-            }
-        }
-
-        [Fact]
-        public void MarkupTheAutomaticModeAndAnEmptyThresholdSaveAndLoadBack()
-        {
-            MainForm form = Ui.CreateMainForm();
-            try
-            {
                 TextBox password = Ui.Get<TextBox>(form, "TB_APNPassword_GB_GTBSI_GPRSSetting");
                 ComboBox workingHoursMode = Ui.Get<ComboBox>(form, "CB_Mode_GB_GTOWH_BasicSetting");
+                apn.Text = "saved.apn";
+                interval.Value = 60;
+                // Markup in typed text, the automatic mode (device mode 3) and an empty threshold.
                 password.Text = "p\"w&<x>";
                 workingHoursMode.SelectedIndex = 1;
                 Ui.Get<ComboBox>(form, "CB_MotionThreshold_GB_GTTOW_OtherSetting").SelectedIndex = -1;
                 string path = SaveAll(form);
+                Assert.Contains("APN=\"saved.apn\"", File.ReadAllText(path));
                 Assert.Contains("<Command Type=\"GTOWH\" Mode=\"3\"", File.ReadAllText(path));
 
+                apn.Text = "changed";
+                interval.Value = 90;
                 password.Text = "changed";
                 workingHoursMode.SelectedIndex = 0;
                 Ui.Answer = DialogResult.Yes;
                 LoadFrom(form, path);
 
+                Assert.Equal("saved.apn", apn.Text);
+                Assert.Equal(60, interval.Value);
                 Assert.Equal("p\"w&<x>", password.Text);
                 Assert.Equal(1, workingHoursMode.SelectedIndex);
             }
