@@ -55,13 +55,6 @@ namespace GV300MT.Tests
             Ui.Dialogs.Clear();
         }
 
-        private MainForm Connect()
-        {
-            MainForm form = Ui.CreateMainForm();
-            form.OpenComPort(line.Port, "115200", false);
-            return form;
-        }
-
         private static string Status(MainForm form)
         {
             return Ui.Get<ToolStripItem>(form, "TSSB_CurrentStatus").Text;
@@ -70,7 +63,7 @@ namespace GV300MT.Tests
         [Fact]
         public void ConnectingShowsTheDeviceImeiAndVersions()
         {
-            MainForm form = Connect();
+            MainForm form = Ui.Connect(line);
             try
             {
                 Assert.True(Ui.Until(() => Status(form).Contains("012345678901234"), 10000), Status(form));
@@ -94,7 +87,7 @@ namespace GV300MT.Tests
         public void AWrongPasswordFailsTheReadAndLeavesThePage()
         {
             Program.strPassword = "111111";
-            MainForm form = ReadGTTOW(Connect());
+            MainForm form = ReadGTTOW(Ui.Connect(line));
             try
             {
                 ListView log = Ui.Get<ListView>(form, "LV_ATLog");

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Windows.Forms;
 using GV300MT;
 using Xunit;
@@ -81,16 +82,13 @@ namespace GV300MT.Tests
         [Fact]
         public void ReExecuteQueuesTheRowsCommandMarked()
         {
-            MainForm form = Ui.CreateMainForm();
+            MainForm form = Ui.Connect(line);
             try
             {
-                form.OpenComPort(line.Port, "115200", false);
                 AddLogRow(form, "AT+GTTMA=000000,+,0,0,0,,,,,,FFFF$", "Write GTTMA").Selected = true;
                 Ui.Click(form, "TSMI_ReExecute_Click");
 
-                ATCommand last = null;
-                foreach (ATCommand atc in Ui.Get<Queue<ATCommand>>(form, "Queue_ATCs"))
-                    last = atc;
+                ATCommand last = Ui.Get<Queue<ATCommand>>(form, "Queue_ATCs").Last();
                 Assert.Equal("AT+GTTMA=000000,+,0,0,0,,,,,,FFFF$", last.SingleCommand);
                 Assert.Equal("Write GTTMA", last.Text);
                 Assert.True(last.bReExecute);
@@ -126,10 +124,9 @@ namespace GV300MT.Tests
         [Fact]
         public void WizardSendsOneGTQSSCommand()
         {
-            MainForm form = Ui.CreateMainForm();
+            MainForm form = Ui.Connect(line);
             try
             {
-                form.OpenComPort(line.Port, "115200", false);
                 FastSettingGuide wizard = new FastSettingGuide();
                 Ui.Get<TextBox>(wizard, "TB_APN").Text = "internet";
                 Ui.Get<ComboBox>(wizard, "CB_ReportMode").SelectedIndex = 4;
@@ -141,9 +138,7 @@ namespace GV300MT.Tests
                 Ui.Get<ComboBox>(wizard, "CB_ProtocolFormat").SelectedIndex = 1;
                 Ui.Click(wizard, "btnFinish_Click");
 
-                ATCommand last = null;
-                foreach (ATCommand atc in Ui.Get<Queue<ATCommand>>(form, "Queue_ATCs"))
-                    last = atc;
+                ATCommand last = Ui.Get<Queue<ATCommand>>(form, "Queue_ATCs").Last();
                 Assert.Equal("AT+GTQSS=000000,internet,,,4,,1,10.0.0.1,5000,,0,,5,1,1,FFFF$", last.SingleCommand);
                 Assert.Equal("Write GTQSS", last.Text);
                 wizard.Dispose();

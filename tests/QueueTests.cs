@@ -23,8 +23,7 @@ namespace GV300MT.Tests
 
         private MainForm Connect()
         {
-            MainForm form = Ui.CreateMainForm();
-            form.OpenComPort(line.Port, "115200", false);
+            MainForm form = Ui.Connect(line);
             Idle(form, 15000);
             Ui.Dialogs.Clear();
             return form;

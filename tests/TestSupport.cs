@@ -36,6 +36,16 @@ namespace GV300MT.Tests
         }
 
         /// <summary>
+        /// A main form with the port of the device line opened, as the COM Settings dialog opens it.
+        /// </summary>
+        public static MainForm Connect(DeviceLine line)
+        {
+            MainForm form = CreateMainForm();
+            form.OpenComPort(line.Port, "115200", false);
+            return form;
+        }
+
+        /// <summary>
         /// Closes every modal GVMessageBox that opens, recording the texts of its labels.
         /// </summary>
         public static void StartCloser()
