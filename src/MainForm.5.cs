@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using System;
+using System.Globalization;
 using IPAddressControlLib;
 
 namespace GV300MT
@@ -93,9 +94,8 @@ namespace GV300MT
 
                         //Odometer Setting
                         CB_ODOEnable_GB_GTCFG_OdographSetting.Checked = int.Parse(ads[4]) > 0;
-                        // decimal.Parse uses the current culture, so the decimal separator in the
-                        // reply must match the PC's settings.
-                        NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value = decimal.Parse(ads[5]);
+                        // The device writes decimals with a point, whatever the PC's settings.
+                        NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value = decimal.Parse(ads[5], CultureInfo.InvariantCulture);
                         CB_ODOMileageMode_GB_GTCFG_OdometerSetting.SelectedIndex = int.Parse(ads[6]);
 
                         //Main Mask Setting
@@ -244,8 +244,8 @@ namespace GV300MT
                             {
                                 GEOID = int.Parse(ads[2]),
                                 Mode = int.Parse(ads[3]),
-                                Longitude = decimal.Parse(ads[4] == "" ? "0" : ads[4]),
-                                Latitude = decimal.Parse(ads[5] == "" ? "0" : ads[5]),
+                                Longitude = decimal.Parse(ads[4] == "" ? "0" : ads[4], CultureInfo.InvariantCulture),
+                                Latitude = decimal.Parse(ads[5] == "" ? "0" : ads[5], CultureInfo.InvariantCulture),
                                 Radius = int.Parse(ads[6]),
                                 CheckInterval = int.Parse(ads[7]),
                                 TriggerMode = int.Parse(ads[12]),
@@ -259,8 +259,8 @@ namespace GV300MT
                             {
                                 GEOID = int.Parse(ads[16]),
                                 Mode = int.Parse(ads[17]),
-                                Longitude = decimal.Parse(ads[18] == "" ? "0" : ads[18]),
-                                Latitude = decimal.Parse(ads[19] == "" ? "0" : ads[19]),
+                                Longitude = decimal.Parse(ads[18] == "" ? "0" : ads[18], CultureInfo.InvariantCulture),
+                                Latitude = decimal.Parse(ads[19] == "" ? "0" : ads[19], CultureInfo.InvariantCulture),
                                 Radius = int.Parse(ads[20]),
                                 CheckInterval = int.Parse(ads[21]),
                                 TriggerMode = int.Parse(ads[26]),
@@ -274,8 +274,8 @@ namespace GV300MT
                             {
                                 GEOID = int.Parse(ads[30]),
                                 Mode = int.Parse(ads[31]),
-                                Longitude = decimal.Parse(ads[32] == "" ? "0" : ads[32]),
-                                Latitude = decimal.Parse(ads[33] == "" ? "0" : ads[33]),
+                                Longitude = decimal.Parse(ads[32] == "" ? "0" : ads[32], CultureInfo.InvariantCulture),
+                                Latitude = decimal.Parse(ads[33] == "" ? "0" : ads[33], CultureInfo.InvariantCulture),
                                 Radius = int.Parse(ads[34]),
                                 CheckInterval = int.Parse(ads[35]),
                                 TriggerMode = int.Parse(ads[40]),
@@ -289,8 +289,8 @@ namespace GV300MT
                             {
                                 GEOID = int.Parse(ads[44]),
                                 Mode = int.Parse(ads[45]),
-                                Longitude = decimal.Parse(ads[46] == "" ? "0" : ads[46]),
-                                Latitude = decimal.Parse(ads[47] == "" ? "0" : ads[47]),
+                                Longitude = decimal.Parse(ads[46] == "" ? "0" : ads[46], CultureInfo.InvariantCulture),
+                                Latitude = decimal.Parse(ads[47] == "" ? "0" : ads[47], CultureInfo.InvariantCulture),
                                 Radius = int.Parse(ads[48]),
                                 CheckInterval = int.Parse(ads[49]),
                                 TriggerMode = int.Parse(ads[54]),
@@ -304,8 +304,8 @@ namespace GV300MT
                             {
                                 GEOID = int.Parse(ads[58]),
                                 Mode = int.Parse(ads[59]),
-                                Longitude = decimal.Parse(ads[60] == "" ? "0" : ads[60]),
-                                Latitude = decimal.Parse(ads[61] == "" ? "0" : ads[61]),
+                                Longitude = decimal.Parse(ads[60] == "" ? "0" : ads[60], CultureInfo.InvariantCulture),
+                                Latitude = decimal.Parse(ads[61] == "" ? "0" : ads[61], CultureInfo.InvariantCulture),
                                 Radius = int.Parse(ads[62]),
                                 CheckInterval = int.Parse(ads[63]),
                                 TriggerMode = int.Parse(ads[68]),
@@ -544,12 +544,12 @@ namespace GV300MT
                             if (i < 1)
                             {
                                 CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(
-                              i, (int_GTHRMMask7 & (1 << int_GTHRMMask7_Index)) > 0 ? true : false);
+                              i, (int_GTHRMMask7 & (1 << int_GTHRMMask7_Index)) != 0 ? true : false);
                             }
                             else
                             {
                                 CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(
-                              i, (int_GTHRMMask7 & (1 << int_GTHRMMask7_Index)) > 0 ? true : false);
+                              i, (int_GTHRMMask7 & (1 << int_GTHRMMask7_Index)) != 0 ? true : false);
                             }
 
 
@@ -586,8 +586,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[2]),
                                 Mode = int.Parse(ads[3]),
                                 ReportMask = System.Convert.ToInt32(ads[4], 16),
-                                MinThreshold = decimal.Parse(ads[5]),
-                                MaxThreshold = decimal.Parse(ads[6]),
+                                MinThreshold = decimal.Parse(ads[5], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[6], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[7])
                             };
                         }
@@ -599,8 +599,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[15]),
                                 Mode = int.Parse(ads[16]),
                                 ReportMask = System.Convert.ToInt32(ads[17], 16),
-                                MinThreshold = decimal.Parse(ads[18]),
-                                MaxThreshold = decimal.Parse(ads[19]),
+                                MinThreshold = decimal.Parse(ads[18], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[19], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[20])
 
                             };
@@ -613,8 +613,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[28]),
                                 Mode = int.Parse(ads[29]),
                                 ReportMask = System.Convert.ToInt32(ads[30], 16),
-                                MinThreshold = decimal.Parse(ads[31]),
-                                MaxThreshold = decimal.Parse(ads[32]),
+                                MinThreshold = decimal.Parse(ads[31], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[32], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[33]),
 
                             };
@@ -627,8 +627,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[41]),
                                 Mode = int.Parse(ads[42]),
                                 ReportMask = System.Convert.ToInt32(ads[43], 16),
-                                MinThreshold = decimal.Parse(ads[44]),
-                                MaxThreshold = decimal.Parse(ads[45]),
+                                MinThreshold = decimal.Parse(ads[44], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[45], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[46])
                             };
                         }
@@ -640,8 +640,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[54]),
                                 Mode = int.Parse(ads[55]),
                                 ReportMask = System.Convert.ToInt32(ads[56], 16),
-                                MinThreshold = decimal.Parse(ads[57]),
-                                MaxThreshold = decimal.Parse(ads[58]),
+                                MinThreshold = decimal.Parse(ads[57], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[58], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[59])
                             };
                         }
@@ -653,8 +653,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[67]),
                                 Mode = int.Parse(ads[68]),
                                 ReportMask = System.Convert.ToInt32(ads[69], 16),
-                                MinThreshold = decimal.Parse(ads[70]),
-                                MaxThreshold = decimal.Parse(ads[71]),
+                                MinThreshold = decimal.Parse(ads[70], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[71], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[72])
                             };
                         }
@@ -666,8 +666,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[80]),
                                 Mode = int.Parse(ads[81]),
                                 ReportMask = System.Convert.ToInt32(ads[82], 16),
-                                MinThreshold = decimal.Parse(ads[83]),
-                                MaxThreshold = decimal.Parse(ads[84]),
+                                MinThreshold = decimal.Parse(ads[83], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[84], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[85])
                             };
                         }
@@ -679,8 +679,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[93]),
                                 Mode = int.Parse(ads[94]),
                                 ReportMask = System.Convert.ToInt32(ads[95], 16),
-                                MinThreshold = decimal.Parse(ads[96]),
-                                MaxThreshold = decimal.Parse(ads[97]),
+                                MinThreshold = decimal.Parse(ads[96], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[97], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[98])
                             };
                         }
@@ -692,8 +692,8 @@ namespace GV300MT
                                 ID = int.Parse(ads[106]),
                                 Mode = int.Parse(ads[107]),
                                 ReportMask = System.Convert.ToInt32(ads[108], 16),
-                                MinThreshold = decimal.Parse(ads[109]),
-                                MaxThreshold = decimal.Parse(ads[110]),
+                                MinThreshold = decimal.Parse(ads[109], CultureInfo.InvariantCulture),
+                                MaxThreshold = decimal.Parse(ads[110], CultureInfo.InvariantCulture),
                                 SendInterval = int.Parse(ads[111])
 
                             };
@@ -732,15 +732,15 @@ namespace GV300MT
                               i, (uint_GTOBDMask2 & (1 << i)) > 0 ? true : false);
                         }
 
-                        NUD_ReservedDisplacement_GB_GTOBD_BasicSetting.Value = decimal.Parse(ads[8]);
+                        NUD_ReservedDisplacement_GB_GTOBD_BasicSetting.Value = decimal.Parse(ads[8], CultureInfo.InvariantCulture);
 
                         // Gasoline type 100 is shown as index 3, and only then are the ratio and
                         // density fields read. Any other type value is used as the index directly.
                         if (100 == (int.Parse(ads[9])))
                         {
                             CB_GasolineType_GB_GTOBD_BasicSetting.SelectedIndex = 3;
-                            NUD_ReservedRatio_GB_GTOBD_BasicSetting.Value = decimal.Parse(ads[10]);
-                            NUD_ReservedDensity_GB_GTOBD_BasicSetting.Value = decimal.Parse(ads[11]);
+                            NUD_ReservedRatio_GB_GTOBD_BasicSetting.Value = decimal.Parse(ads[10], CultureInfo.InvariantCulture);
+                            NUD_ReservedDensity_GB_GTOBD_BasicSetting.Value = decimal.Parse(ads[11], CultureInfo.InvariantCulture);
                             UInt32 uint_GTPOBDMask3 = System.Convert.ToUInt32(ads[12], 16);
                             items = CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items;
                             int int_GTOBDMask7_Index = 0;

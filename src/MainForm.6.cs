@@ -952,7 +952,7 @@ namespace GV300MT
                                 var obd_mask_items = CLB_OBDMask_GB_GTHRM_MaskSettings.Items;
                                 for (m = 0; m < obd_mask_items.Count; ++m)
                                 {
-                                    CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
+                                    CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) != 0));
 
                                     ++n;
                                 }

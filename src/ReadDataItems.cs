@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 
 namespace GV300MT
@@ -42,11 +41,12 @@ namespace GV300MT
 
 		/// <summary>
 		/// The 13 fields of an item, in the form of the send-all batch: fields 7 to 13 stay empty.
+		/// The thresholds keep their decimals, as the batch sends item 3 (one decimal place).
 		/// </summary>
 		public override string ToString()
 		{
-			return string.Format(@"AT+GTOSM={0},{1},{2},{3},{4},{5},{6},,,,,,,,FFFF$", Program.strPassword,
-				ID, Mode, ReportMask.ToString("X"), Convert.ToInt32(MinThreshold), Convert.ToInt32(MaxThreshold), SendInterval);
+			return string.Format(CultureInfo.InvariantCulture, @"AT+GTOSM={0},{1},{2},{3},{4},{5},{6},,,,,,,,FFFF$", Program.strPassword,
+				ID, Mode, ReportMask.ToString("X"), MinThreshold, MaxThreshold, SendInterval);
 		}
 	}
 

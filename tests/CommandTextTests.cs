@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using GV300MT;
 using Xunit;
@@ -93,7 +95,7 @@ namespace GV300MT.Tests
                 "AT+GTHBM=000000,1,3,1,110,10,12,,70,8,9,,,6,7,,,,,,35,45,25,70,FFFF$",
                 "AT+GTJDC=000000,1,20,,4,15,20,FFFF$",
                 "AT+GTWLT=000000,5,1111,2222,,,,,,,,10101,FFFF$",
-                "AT+GTHRM=000000,,,F,800003,1,1FFFF,3,5,81,FFFF$",
+                "AT+GTHRM=000000,,,F,800003,1,1FFFF,3,5,FFFFFF81,FFFF$",
                 "AT+GTCRA=000000,1,3,FFFF$",
                 "AT+GTPDS=000000,1,1F,FFFF$",
                 "AT+GTOBD=000000,2,60,120,240,180003,5,2.4,100,15.5,0.75,300001,1000,FFFF$",
@@ -101,6 +103,9 @@ namespace GV300MT.Tests
                 "AT+GTEMG=000000,1,300,20,FFFF$",
             };
             MainForm form = Ui.CreateMainForm();
+            // The device writes its decimals with a point on a PC that uses a comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             try
             {
                 Dictionary<string, string> built = Ui.Get<Dictionary<string, string>>(form, "dicCommandList");
@@ -114,6 +119,7 @@ namespace GV300MT.Tests
             }
             finally
             {
+                Thread.CurrentThread.CurrentCulture = culture;
                 form.Close();
             }
         }
@@ -179,6 +185,10 @@ namespace GV300MT.Tests
                 Assert.Equal("AT+GTOSM=000000,1,1,3,7,7,60,,,,,,,,FFFF$", form.READDATA_GTOSM_ITEM_LIST[1].ToString());
                 Assert.Equal(form.READDATA_GTOSM_ITEM_LIST[1].ToString(), box.Text);
                 Assert.Equal(12, form.READDATA_GTOSM_ITEM_LIST[2].MinThreshold);
+                // Item 3 keeps its one decimal place.
+                Ui.Get<ComboBox>(form, "CB_ID_GB_GTOSM_MainSettings").SelectedIndex = 3;
+                Ui.Get<NumericUpDown>(form, "NUD_MaxThreshold3_GB_GTOSM_MainSettings").Value = 23.5m;
+                Assert.Equal("AT+GTOSM=000000,3,1,3,13,23.5,60,,,,,,,,FFFF$", box.Text);
             }
             finally
             {

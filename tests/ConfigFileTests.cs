@@ -39,6 +39,9 @@ namespace GV300MT.Tests
                 password.Text = "p\"w&<x>";
                 workingHoursMode.SelectedIndex = 1;
                 Ui.Get<ComboBox>(form, "CB_MotionThreshold_GB_GTTOW_OtherSetting").SelectedIndex = -1;
+                // The last of the 32 OBD mask items is bit 31.
+                CheckedListBox obdMask = Ui.Get<CheckedListBox>(form, "CLB_OBDMask_GB_GTHRM_MaskSettings");
+                obdMask.SetItemChecked(31, true);
                 string path = SaveAll(form);
                 Assert.Contains("APN=\"saved.apn\"", File.ReadAllText(path));
                 Assert.Contains("<Command Type=\"GTOWH\" Mode=\"3\"", File.ReadAllText(path));
@@ -47,6 +50,7 @@ namespace GV300MT.Tests
                 interval.Value = 90;
                 password.Text = "changed";
                 workingHoursMode.SelectedIndex = 0;
+                obdMask.SetItemChecked(31, false);
                 Ui.Answer = DialogResult.Yes;
                 LoadFrom(form, path);
 
@@ -54,6 +58,7 @@ namespace GV300MT.Tests
                 Assert.Equal(60, interval.Value);
                 Assert.Equal("p\"w&<x>", password.Text);
                 Assert.Equal(1, workingHoursMode.SelectedIndex);
+                Assert.True(obdMask.GetItemChecked(31));
             }
             finally
             {
