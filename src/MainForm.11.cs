@@ -37,12 +37,16 @@ namespace GV300MT
         #region [ TIMER_SendMessage_Tick ]
         /// <summary>
         /// Sends the next queued command when none is executing and no hang-up wait runs; while one
-        /// executes, counts its timeout down and ends it as Timeout when no reply came.
+        /// executes, counts its timeout down and ends it as Timeout when no reply came. bExecuting
+        /// is cleared only after the finished command's prompt is closed, so the next command waits
+        /// for that prompt.
         /// </summary>
         private void TIMER_SendMessage_Tick(object sender, EventArgs e)
         {
-            if (atLastCommand != null && atLastCommand.Status == CommandStatus.Executing)
+            if (bExecuting)
             {
+                if (atLastCommand.Status != CommandStatus.Executing)
+                    return;
                 iCommandTimeout--;
                 if (iCommandTimeout <= 0)
                 {

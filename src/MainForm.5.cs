@@ -73,12 +73,11 @@ namespace GV300MT
 
                         //Backend Server Settings
                         TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = ads[8];
-                        // Unlike GTSRI, an empty port here is not turned into 0 and int.Parse
-                        // throws.
-                        NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = int.Parse(ads[9]);
+                        // As in GTSRI, an empty port field shows as 0.
+                        NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = ads[9] == "" ? 0 : int.Parse(ads[9]);
 
                         IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = ads[10];
-                        NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = int.Parse(ads[11]);
+                        NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = ads[11] == "" ? 0 : int.Parse(ads[11]);
                         TB_SMSGateway_GB_GTQSS_OtherSetting.Text = ads[12];
                         // Set through Text, not Value, so the control parses the text itself
                         // rather than the reply being checked by int.Parse.

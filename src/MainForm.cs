@@ -680,17 +680,6 @@ namespace GV300MT
                             else
                             {
                                 new GVMessageBox("Save settings successfully", Program.SOFTWARE_NAME, true).ShowDialog();
-                                // IndexOf(...) > 0 needs "GTCFG" after the first character of the
-                                // text. A non-blank new password is adopted only after a
-                                // successful save, and then every command box is rebuilt.
-                                if (atLastCommand.Text.IndexOf("GTCFG") > 0)
-                                {
-                                    if (!string.IsNullOrEmpty(TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim()))
-                                    {
-                                        Program.strPassword = TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim();
-                                        UpdateAllCommandBox("EVENT");
-                                    }
-                                }
                             }
                             break;
                         case CommandStatus.ERROR:
@@ -698,6 +687,19 @@ namespace GV300MT
                         case CommandStatus.PasswordError:
                             new GVMessageBox(string.Format("{0} settings failed. The reason is {1}", atLastCommand.Text.IndexOf("Read") >= 0 ? "Read" : "Save", newStatus.ToString()), Program.SOFTWARE_NAME, false).ShowDialog();
                             break;
+                    }
+                }
+
+                // IndexOf(...) > 0 needs "GTCFG" after the first character of the text. A non-blank
+                // new password is adopted after a successful save, whether or not the prompt is
+                // shown, and then every command box is rebuilt. A batch handler adopts it itself.
+                if (newStatus == CommandStatus.OK && atCommandHandler == null &&
+                    atLastCommand.Text.IndexOf("Read") < 0 && atLastCommand.Text.IndexOf("GTCFG") > 0)
+                {
+                    if (!string.IsNullOrEmpty(TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim()))
+                    {
+                        Program.strPassword = TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim();
+                        UpdateAllCommandBox("EVENT");
                     }
                 }
 

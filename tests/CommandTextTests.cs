@@ -116,6 +116,9 @@ namespace GV300MT.Tests
                     Reply(form, head, Fields(command));
                     Assert.Equal(command, built[head]);
                 }
+                // A server without a backup answers empty ports, which show as 0.
+                Reply(form, "GTQSS", "apn,,,1,,0,1.2.3.4,,,,+100,30,0,0");
+                Assert.Equal("AT+GTQSS=000000,apn,,,1,,0,1.2.3.4,0,,0,+100,30,0,0,FFFF$", built["GTQSS"]);
             }
             finally
             {

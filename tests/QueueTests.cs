@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using GV300MT;
+using Torvanor_GV300_Manage_Tool_CSharp.Properties;
 using Xunit;
 
 namespace GV300MT.Tests
@@ -101,11 +102,26 @@ namespace GV300MT.Tests
         }
 
         [Fact]
-        public void AGTCFGWriteAdoptsTheNewPassword()
+        public void TheNextCommandWaitsForThePromptOfTheLastOne()
+        {
+            Run("GTTOW", form =>
+            {
+                // The prompt of the write stays open longer than a command's timeout.
+                Ui.HoldDialogsUntil = System.DateTime.Now.AddSeconds(7);
+                Ui.Click(form, "btnExecuteCmd_Click");
+                Ui.Click(form, "btnRead_Click");
+                Assert.True(Idle(form, 20000));
+                Assert.Equal("Read GTTOW: OK", LastResult(form));
+            });
+        }
+
+        [Fact]
+        public void AGTCFGWriteAdoptsTheNewPasswordAlsoWithThePromptHidden()
         {
             Run("GTCFG", form =>
             {
                 TextBox newPassword = Ui.Get<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting");
+                Settings.Default.HiddenPromptAfterFinished = true;
                 try
                 {
                     newPassword.Text = "135790";
@@ -116,6 +132,8 @@ namespace GV300MT.Tests
                 }
                 finally
                 {
+                    Settings.Default.HiddenPromptAfterFinished = false;
+                    Program.strPassword = "135790";
                     newPassword.Text = "000000";
                     Ui.Click(form, "btnExecuteCmd_Click");
                     Idle(form, 10000);

@@ -20,6 +20,10 @@ namespace GV300MT.Tests
         /// The file name typed into the next open or save file dialog.
         /// </summary>
         public static string FileAnswer;
+        /// <summary>
+        /// Until then message boxes stay open, as a user leaves a prompt.
+        /// </summary>
+        public static DateTime HoldDialogsUntil;
         private static System.Windows.Forms.Timer closer;
 
         public static MainForm CreateMainForm()
@@ -55,6 +59,8 @@ namespace GV300MT.Tests
             closer = new System.Windows.Forms.Timer { Interval = 50 };
             closer.Tick += delegate
             {
+                if (DateTime.Now < HoldDialogsUntil)
+                    return;
                 foreach (Form f in new List<Form>(OpenForms()))
                 {
                     if (f is GVMessageBox && f.Visible && f.Modal)
