@@ -44,8 +44,11 @@ namespace GV300MT.Component
 				e.Graphics.FillRectangle(brush, bar);
 			}
 			bar.X += 6;
-			TextRenderer.DrawText(e.Graphics, caption, new Font(Font, FontStyle.Bold), bar, Color.White,
-				TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+			using (Font bold = new Font(Font, FontStyle.Bold))
+			{
+				TextRenderer.DrawText(e.Graphics, caption, bold, bar, Color.White,
+					TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+			}
 			e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
 		}
 	}
