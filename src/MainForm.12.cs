@@ -300,7 +300,6 @@ namespace GV300MT
             NumericUpDown other = (NumericUpDown)nud.Parent.Controls[bMax ? nud.Name.Replace("NUD_Max", "NUD_Min") : nud.Name.Replace("NUD_Min", "NUD_Max")];
             if (bMax ? nud.Value < other.Value : nud.Value > other.Value)
                 other.Value = nud.Value;
-            CommandInput_TextChanged(sender, e);
         }
         #endregion
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -56,12 +57,8 @@ namespace GV300MT
             foreach (ListViewItem lvi in LV_ATLog.SelectedItems)
             {
                 ATCommand atc = (ATCommand)lvi.Tag;
-                string strID = ExecuteCmd(atc.SingleCommand, atc.Text, atc.Type);
-                foreach (ATCommand queued in Queue_ATCs)
-                {
-                    if (queued.ID.ToString() == strID)
-                        queued.bReExecute = true;
-                }
+                if (ExecuteCmd(atc.SingleCommand, atc.Text, atc.Type) != "")
+                    Queue_ATCs.Last().bReExecute = true;
             }
         }
 

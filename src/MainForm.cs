@@ -59,8 +59,6 @@ namespace GV300MT
 
             InitMainForm();
 
-            TC_MainLayout.SelectedIndexChanged += new EventHandler(TC_MainLayout_SelectedIndexChanged);
-
             this.Size = new System.Drawing.Size(1050, 618);
 
             this.Load += new EventHandler(MainForm_Load);
@@ -105,7 +103,7 @@ namespace GV300MT
             SetATLog(false);
             InitMainFormLoad();
             // Set after InitMainFormLoad, whose anti-carjacking command choice sets the title too.
-            this.Text = String.Format("Welcome - {0} R{1}", Program.SOFTWARE_NAME, Program.SOFTWARE_VER);
+            SetWindowTitle("Welcome");
 
             NI_Main.BalloonTipTitle = Program.SOFTWARE_NAME;
 

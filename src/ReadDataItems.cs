@@ -1,5 +1,3 @@
-using System.Globalization;
-
 namespace GV300MT
 {
 	/// <summary>
@@ -21,8 +19,7 @@ namespace GV300MT
 		/// </summary>
 		public override string ToString()
 		{
-			return string.Format(CultureInfo.InvariantCulture, "AT+GTGEO={0},{1},{2},{3},{4},{5},{6},,,,,{7},{8},,,FFFF$",
-				Program.strPassword, GEOID, Mode, Longitude, Latitude, Radius, CheckInterval, TriggerMode, TriggerReport);
+			return MainForm.Command("GTGEO", GEOID, Mode, Longitude, Latitude, Radius, CheckInterval, "", "", "", "", TriggerMode, TriggerReport, "", "");
 		}
 	}
 
@@ -45,8 +42,7 @@ namespace GV300MT
 		/// </summary>
 		public override string ToString()
 		{
-			return string.Format(CultureInfo.InvariantCulture, @"AT+GTOSM={0},{1},{2},{3},{4},{5},{6},,,,,,,,FFFF$", Program.strPassword,
-				ID, Mode, ReportMask.ToString("X"), MinThreshold, MaxThreshold, SendInterval);
+			return MainForm.Command("GTOSM", ID, Mode, ReportMask.ToString("X"), MinThreshold, MaxThreshold, SendInterval, "", "", "", "", "", "", "");
 		}
 	}
 

@@ -14,14 +14,6 @@ namespace GV300MT.Tests
     [Collection("UI")]
     public class CommandTextTests
     {
-        private static void Select(MainForm form, string page)
-        {
-            TabControl pages = Ui.Get<TabControl>(form, "TC_MainLayout");
-            foreach (TabPage p in pages.TabPages)
-                if (p.Text == page)
-                    pages.SelectedTab = p;
-        }
-
         /// <summary>
         /// Feeds the reply to a read of the command's page as the device answers it, split as
         /// spCOM_DataReceived splits it.
@@ -52,7 +44,7 @@ namespace GV300MT.Tests
                 Assert.False(read.Enabled);
                 Assert.False(execute.Enabled);
 
-                Select(form, "GTTMA");
+                Ui.Show(form, "GTTMA");
                 Ui.Get<ComboBox>(form, "CB_Sign_GB_GTTMA_BasicSetting").SelectedIndex = 1;
                 Ui.Get<NumericUpDown>(form, "NUD_HourOffset_GB_GTTMA_BasicSetting").Value = 5;
                 Ui.Get<NumericUpDown>(form, "NUD_MinuteOffset_GB_GTTMA_BasicSetting").Value = 30;
@@ -61,7 +53,7 @@ namespace GV300MT.Tests
                 Assert.True(read.Enabled);
                 Assert.True(execute.Enabled);
 
-                Select(form, "GTRTO");
+                Ui.Show(form, "GTRTO");
                 Assert.StartsWith("AT+GTRTO=000000,", box.Text);
                 Assert.False(read.Enabled);
                 Assert.True(execute.Enabled);
@@ -170,7 +162,7 @@ namespace GV300MT.Tests
                     osm += (i > 0 ? "," : "") + i + ",1,3," + (10 + i) + "," + (20 + i) + ",60,,,,,,,";
                 Reply(form, "GTOSM", osm);
 
-                Select(form, "GTGEO");
+                Ui.Show(form, "GTGEO");
                 Ui.Get<ComboBox>(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting").SelectedIndex = 3;
                 Assert.Equal("AT+GTGEO=000000,3,1,121.3,31.5,103,5,,,,,21,1,,,FFFF$", box.Text);
                 Ui.Get<NumericUpDown>(form, "NUD_Radius_GB_GTGEO_GeoFenceSetting").Value = 500;
@@ -179,7 +171,7 @@ namespace GV300MT.Tests
                 Assert.Equal(fences[3].ToString(), box.Text);
                 Assert.Equal(100, fences[0].Radius);
 
-                Select(form, "GTOSM");
+                Ui.Show(form, "GTOSM");
                 Ui.Get<ComboBox>(form, "CB_ID_GB_GTOSM_MainSettings").SelectedIndex = 1;
                 Assert.Equal("AT+GTOSM=000000,1,1,3,11,21,60,,,,,,,,FFFF$", box.Text);
                 // The pair keeps min <= max: a maximum below the minimum lowers the minimum.

@@ -18,7 +18,14 @@ namespace GV300MT.Tests
         public readonly string Port;
         private readonly Process socat, device;
 
-        public DeviceLine()
+        public DeviceLine() : this(true)
+        {
+        }
+
+        /// <summary>
+        /// A line with nothing on its other end unless answer is set.
+        /// </summary>
+        internal DeviceLine(bool answer)
         {
             int n = 0;
             while (File.Exists("/dev/ttyUSB" + n))
@@ -27,7 +34,8 @@ namespace GV300MT.Tests
             string end = Path.Combine(Path.GetTempPath(), "device" + n);
             socat = Start("socat", string.Format("pty,raw,echo=0,link={0} pty,raw,echo=0,link={1}", Port, end));
             Ui.Until(() => File.Exists(Port) && File.Exists(end), 5000);
-            device = Start("mono", string.Format("\"{0}\" {1}", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe"), end));
+            if (answer)
+                device = Start("mono", string.Format("\"{0}\" {1}", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe"), end));
             SerialShim.MonoSerialPort.Start();
         }
 
@@ -38,7 +46,8 @@ namespace GV300MT.Tests
 
         public void Dispose()
         {
-            device.Kill();
+            if (device != null)
+                device.Kill();
             // A plain kill lets socat remove its links.
             Start("kill", socat.Id.ToString()).WaitForExit();
         }
@@ -68,7 +77,14 @@ namespace GV300MT.Tests
             {
                 Assert.True(Ui.Until(() => Status(form).Contains("012345678901234"), 10000), Status(form));
                 Assert.Equal(line.Port + " is Opened, IMEI is 012345678901234, Protocol Version is N/A, Software Version is A01V02", Status(form));
-                Assert.False(Ui.Get<ToolStripItem>(form, "TSB_WarningCount").Available);
+                ToolStripItem warnings = Ui.Get<ToolStripItem>(form, "TSB_WarningCount");
+                Assert.False(warnings.Available);
+
+                // A device whose firmware the tool does not suit.
+                Program.Device_VVer = "07";
+                Ui.Call(form, "UpdateCurrentStatusInner", "", "", "A01V07");
+                Assert.True(warnings.Available);
+                Assert.Equal("1", warnings.Text);
             }
             finally
             {
@@ -76,20 +92,15 @@ namespace GV300MT.Tests
             }
         }
 
-        private static MainForm ReadGTTOW(MainForm form)
-        {
-            Ui.Get<TabControl>(form, "TC_MainLayout").SelectedTab = Ui.Get<TabPage>(form, "TP_GTTOW");
-            Ui.Click(form, "btnRead_Click");
-            return form;
-        }
-
         [Fact]
         public void AWrongPasswordFailsTheReadAndLeavesThePage()
         {
             Program.strPassword = "111111";
-            MainForm form = ReadGTTOW(Ui.Connect(line));
+            MainForm form = Ui.Connect(line);
             try
             {
+                Ui.Show(form, "GTTOW");
+                Ui.Click(form, "btnRead_Click");
                 ListView log = Ui.Get<ListView>(form, "LV_ATLog");
                 Assert.True(Ui.Until(() => Ui.Dialogs.Count > 0, 10000));
                 Assert.Equal("Password error", log.Items[log.Items.Count - 1].SubItems[3].Text);

@@ -103,12 +103,14 @@ namespace GV300MT.Tests
         public void ExportWritesTheRows()
         {
             MainForm form = Ui.CreateMainForm();
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(Path.GetTempPath(), "gv-export-test.txt");
+            File.Delete(path);
             try
             {
                 ListViewItem row = AddLogRow(form, "AT+GTFRI?\"000000\"", "Read GTFRI");
                 AddLogRow(form, "AT", "Read IMEI & Version");
-                Ui.Call(form, "WriteATLog", path, Ui.Get<ListView>(form, "LV_ATLog").Items);
+                Ui.FileAnswer = path;
+                Ui.Click(form, "TSMI_ExportAll_Click");
 
                 string[] lines = File.ReadAllLines(path);
                 Assert.Equal(2, lines.Length);

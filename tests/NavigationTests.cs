@@ -42,7 +42,7 @@ namespace GV300MT.Tests
                 }
                 Assert.Equal(pages.TabPages.Count, reached.Count);
 
-                pages.SelectedTab = Ui.Get<TabPage>(form, "TP_GTACJ");
+                Ui.Show(form, "GTACJ");
                 ComboBox type = Ui.Get<ComboBox>(form, "CB_CommandType_GB_GTACJ_BasicSetting");
                 Control main = Ui.Get<Control>(form, "GB_GTACJ_MainSetting");
                 type.SelectedIndex = 0;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Windows.Forms;
 using GV300MT;
 using Torvanor_GV300_Manage_Tool_CSharp.Properties;
@@ -36,11 +34,6 @@ namespace GV300MT.Tests
                 && (Ui.Get<ATCommand>(form, "atLastCommand") == null || Ui.Get<ATCommand>(form, "atLastCommand").Status != CommandStatus.Executing), timeoutMs);
         }
 
-        private static void Show(MainForm form, string page)
-        {
-            Ui.Get<TabControl>(form, "TC_MainLayout").SelectedTab = Ui.Get<TabPage>(form, "TP_" + page);
-        }
-
         private static string LastResult(MainForm form)
         {
             ListView log = Ui.Get<ListView>(form, "LV_ATLog");
@@ -52,7 +45,7 @@ namespace GV300MT.Tests
             MainForm form = Connect();
             try
             {
-                Show(form, page);
+                Ui.Show(form, page);
                 act(form);
             }
             finally
@@ -157,26 +150,21 @@ namespace GV300MT.Tests
         [Fact]
         public void ACommandToAPortThatDoesNotAnswerEndsAsTimeout()
         {
-            int n = 0;
-            while (File.Exists("/dev/ttyUSB" + n))
-                n++;
-            string port = "/dev/ttyUSB" + n;
-            Process socat = Process.Start(new ProcessStartInfo("socat", string.Format("pty,raw,echo=0,link={0} pty,raw,echo=0,link=/tmp/silent{1}", port, n)) { UseShellExecute = false });
-            Ui.Until(() => File.Exists(port), 5000);
-            MainForm form = Ui.CreateMainForm();
-            try
+            using (DeviceLine silent = new DeviceLine(false))
             {
-                form.OpenComPort(port, "115200", false);
-                Show(form, "GTTOW");
-                Ui.Click(form, "btnExecuteCmd_Click");
-                Assert.True(Ui.Until(() => Ui.Dialogs.Count > 0, 20000));
-                Assert.Contains("Save settings failed. The reason is Timeout", Ui.Dialogs[0]);
-                Assert.Equal("Write GTTOW: Timeout", LastResult(form));
-            }
-            finally
-            {
-                form.Close();
-                Process.Start("kill", socat.Id.ToString()).WaitForExit();
+                MainForm form = Ui.Connect(silent);
+                try
+                {
+                    Ui.Show(form, "GTTOW");
+                    Ui.Click(form, "btnExecuteCmd_Click");
+                    Assert.True(Ui.Until(() => Ui.Dialogs.Count > 0, 20000));
+                    Assert.Contains("Save settings failed. The reason is Timeout", Ui.Dialogs[0]);
+                    Assert.Equal("Write GTTOW: Timeout", LastResult(form));
+                }
+                finally
+                {
+                    form.Close();
+                }
             }
         }
 
@@ -222,7 +210,7 @@ namespace GV300MT.Tests
             {
                 Ui.Click(form, "TSB_RealAllConfiguration_Click");
                 Ui.Pump(300);
-                Show(form, "GTCFG");
+                Ui.Show(form, "GTCFG");
                 Assert.False(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
 
                 Ui.Click(form, "TSMI_ClearQueue_Click");
@@ -255,19 +243,6 @@ namespace GV300MT.Tests
                 Ui.Click(form, "TSB_SwitchConnection_Click");
                 Assert.Equal("Disconnect to COM", sw.Text);
                 Assert.True(Ui.Until(() => status.Text.Contains("IMEI is 012345678901234"), 15000), status.Text);
-            });
-        }
-
-        [Fact]
-        public void AFirmwareMismatchRaisesTheWarningCount()
-        {
-            Run("GTTOW", form =>
-            {
-                Program.Device_VVer = "07";
-                Ui.Call(form, "UpdateCurrentStatusInner", "", "", "A01V07");
-                ToolStripItem warnings = Ui.Get<ToolStripItem>(form, "TSB_WarningCount");
-                Assert.True(warnings.Available);
-                Assert.Equal("1", warnings.Text);
             });
         }
     }

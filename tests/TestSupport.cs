@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GV300MT;
+using Torvanor_GV300_Manage_Tool_CSharp.Properties;
 using Xunit;
 
 namespace GV300MT.Tests
@@ -153,6 +155,33 @@ namespace GV300MT.Tests
         public static void Click(object o, string handler)
         {
             Call(o, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Selects the command's page, as its navigation link does.
+        /// </summary>
+        public static void Show(MainForm form, string page)
+        {
+            Get<TabControl>(form, "TC_MainLayout").SelectedTab = Get<TabPage>(form, "TP_" + page);
+        }
+
+        /// <summary>
+        /// Runs act with the system log pointed at a new temporary file, which it gets.
+        /// </summary>
+        public static void WithLogFile(Action<string> act)
+        {
+            string path = Path.GetTempFileName();
+            string saved = Settings.Default.LogFilePath;
+            Settings.Default.LogFilePath = path;
+            try
+            {
+                act(path);
+            }
+            finally
+            {
+                Settings.Default.LogFilePath = saved;
+                File.Delete(path);
+            }
         }
     }
 

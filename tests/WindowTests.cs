@@ -119,19 +119,11 @@ namespace GV300MT.Tests
         [Fact]
         public void WithoutWmiTheStartLogsItAndGoesOn()
         {
-            string path = Path.GetTempFileName();
-            string saved = Settings.Default.LogFilePath;
-            Settings.Default.LogFilePath = path;
-            try
+            Ui.WithLogFile(path =>
             {
                 With(form => Assert.True(Ui.Get<Timer>(form, "TIMER_SendMessage").Enabled));
                 Assert.Contains("at System.Management.WqlEventQuery", File.ReadAllText(path));
-            }
-            finally
-            {
-                Settings.Default.LogFilePath = saved;
-                File.Delete(path);
-            }
+            });
         }
     }
 }

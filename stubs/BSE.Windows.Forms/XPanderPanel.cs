@@ -26,7 +26,6 @@ namespace BSE.Windows.Forms
         private Color colorCaptionGradientBegin = SystemColors.Control;
         private Color colorCaptionGradientMiddle = SystemColors.Control;
         private Color colorCaptionGradientEnd = SystemColors.ControlDark;
-        private Image image;
 
         public BasePanel()
         {
@@ -64,11 +63,7 @@ namespace BSE.Windows.Forms
             set { colorCaptionGradientEnd = value; Invalidate(); }
         }
 
-        public Image Image
-        {
-            get { return image; }
-            set { image = value; Invalidate(); }
-        }
+        public Image Image { get; set; }
 
         protected Rectangle CaptionRectangle
         {
@@ -91,13 +86,7 @@ namespace BSE.Windows.Forms
                 e.Graphics.FillRectangle(b2, lower);
             }
 
-            int x = 6;
-            if (image != null)
-            {
-                e.Graphics.DrawImage(image, x, (caption.Height - 16) / 2, 16, 16);
-                x += 20;
-            }
-            TextRenderer.DrawText(e.Graphics, Text, captionFont, new Rectangle(x, 0, caption.Width - x, caption.Height),
+            TextRenderer.DrawText(e.Graphics, Text, captionFont, new Rectangle(6, 0, caption.Width - 6, caption.Height),
                 captionForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             e.Graphics.DrawLine(SystemPens.ControlDark, 0, caption.Height - 1, caption.Width, caption.Height - 1);
         }
@@ -139,21 +128,11 @@ namespace BSE.Windows.Forms
     /// </summary>
     public class XPanderPanelList : Panel
     {
-        private Color gradientBackground = Color.Empty;
-        private PanelStyle panelStyle = PanelStyle.Default;
         private bool arranging;
 
-        public Color GradientBackground
-        {
-            get { return gradientBackground; }
-            set { gradientBackground = value; Invalidate(); }
-        }
+        public Color GradientBackground { get; set; }
 
-        public PanelStyle PanelStyle
-        {
-            get { return panelStyle; }
-            set { panelStyle = value; Invalidate(); }
-        }
+        public PanelStyle PanelStyle { get; set; }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -161,7 +140,6 @@ namespace BSE.Windows.Forms
             XPanderPanel panel = e.Control as XPanderPanel;
             if (panel != null)
                 panel.ExpandChanged += new EventHandler(Panel_ExpandChanged);
-            ArrangePanels();
         }
 
         protected override void OnControlRemoved(ControlEventArgs e)
@@ -170,7 +148,6 @@ namespace BSE.Windows.Forms
             XPanderPanel panel = e.Control as XPanderPanel;
             if (panel != null)
                 panel.ExpandChanged -= new EventHandler(Panel_ExpandChanged);
-            ArrangePanels();
         }
 
         protected override void OnLayout(LayoutEventArgs levent)
@@ -213,7 +190,6 @@ namespace BSE.Windows.Forms
                     XPanderPanel panel = c as XPanderPanel;
                     if (panel == null)
                         continue;
-                    panel.Dock = DockStyle.None;
                     int height = panel.Expand ? expandedHeight : BasePanel.CaptionHeight;
                     panel.SetBounds(area.Left, y, area.Width, height);
                     y += height;

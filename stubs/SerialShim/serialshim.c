@@ -19,7 +19,7 @@ int ioctl(int fd, unsigned long req, ...)
 	if (!real)
 		real = (int (*)(int, unsigned long, void *))dlsym(RTLD_NEXT, "ioctl");
 	int r = real(fd, req, arg);
-	if (r < 0 && errno == ENOTTY && (req == TIOCMGET || req == TIOCMSET || req == TIOCMBIS || req == TIOCMBIC)) {
+	if (r < 0 && errno == ENOTTY && (req == TIOCMGET || req == TIOCMSET)) {
 		if (req == TIOCMGET)
 			*(int *)arg = 0;
 		return 0;
