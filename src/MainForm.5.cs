@@ -805,10 +805,12 @@ namespace GV300MT
                     UpdateCommandBox(cmdHead.ToString(), null, "READ");
                 }
 
-                // Fields 0 and 1 go to the status bar in swapped order, field 1 first. Shorter
+                // Fields 0 and 1 go to the status bar in swapped order, field 1 first, and field 0
+                // is kept as the protocol version that later status updates show. Shorter
                 // replies skip the status update.
                 if (ads.Length >= 2)
                 {
+                    Program.Device_ProtocolVer = ads[0];
                     UpdateCurrentStatus(ads[1], ads[0], "");
                 }
             }

@@ -80,9 +80,15 @@ namespace GV300MT.Tests
                 ToolStripItem warnings = Ui.Get<ToolStripItem>(form, "TSB_WarningCount");
                 Assert.False(warnings.Available);
 
+                // A read reply's protocol version stays shown on later status updates.
+                Ui.Show(form, "GTTOW");
+                Ui.Click(form, "btnRead_Click");
+                Assert.True(Ui.Until(() => Ui.Dialogs.Count > 0, 10000));
+
                 // A device whose firmware the tool does not suit.
                 Program.Device_VVer = "07";
                 Ui.Call(form, "UpdateCurrentStatusInner", "", "", "A01V07");
+                Assert.Contains("Protocol Version is 0A0102,", Status(form));
                 Assert.True(warnings.Available);
                 Assert.Equal("1", warnings.Text);
             }

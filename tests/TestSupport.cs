@@ -33,6 +33,7 @@ namespace GV300MT.Tests
             Program.bAutoShowConnectionSetting = false;
             Program.bAutoShowQuickSettingWizard = false;
             Program.bEnableSlowClockControl = false;
+            Program.Device_ProtocolVer = "N/A";
             StartCloser();
             MainForm form = new MainForm();
             Program.MainForm = form;
