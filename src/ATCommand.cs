@@ -68,7 +68,7 @@ namespace GV300MT
 	}
 
 	/// <summary>
-	/// bSuccess is a CommandStatus, so it can also be Executing.
+	/// status can also be Executing, not only an outcome.
 	/// </summary>
-	public delegate void UpdateATCommand(ATCommand atc, CommandStatus bSuccess);
+	public delegate void UpdateATCommand(ATCommand atc, CommandStatus status);
 }

@@ -311,10 +311,10 @@ namespace GV300MT
             this.CB_CheckAllCRDMask_GB_GTHRM_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllCRDMask_GB_GTHRM_MaskSettings_Click);
             this.CB_CheckAllExpandINFMask_GTHRM.Click += new System.EventHandler(this.CB_CheckAllExpandINFMask_GB_GTHRM_MaskSettings_Click);
             this.CB_CheckAllOBDMask_GB_GTHRM_MaskSettings.Click+=new System.EventHandler(this.CB_CheckAllOBDMask_GB_GTHRM_MaskSettings_Click);
-            this.CB_CheckAllReportMask_GB_GTOBD_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllReportMask_GB_GTOBD_MaskSettings_Clink);
+            this.CB_CheckAllReportMask_GB_GTOBD_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllReportMask_GB_GTOBD_MaskSettings_Click);
             this.CB_CheckAllJourneySummaryMask_GB_GTOBD_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllJourneySummaryMask_GB_GTOBD_MaskSettings_Click);
             this.CB_CheckAllOBDEventMask_GB_GTOBD_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllOBDEventMask_GB_GTOBD_MaskSettings_Click);
-            this.CB_CheckAllReportMask_GB_GTORR_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllReportMask_GB_GTORR_MaskSettings_Clink);
+            this.CB_CheckAllReportMask_GB_GTORR_MaskSettings.Click += new System.EventHandler(this.CB_CheckAllReportMask_GB_GTORR_MaskSettings_Click);
 
             this.dictControlToolTips.Add("GTBSI_APN", TB_APN_GB_GTBSI_GPRSSetting);
             this.dictControlToolTips.Add("GTBSI_APNUsername", TB_APNUserName_GB_GTBSI_GPRSSetting);

@@ -7,7 +7,7 @@ namespace GV300MT
 {
 	partial class MainForm
 	{
-		private void InitializeComponentPart11()
+		private void EndInitAndResumeLayout()
 		{
             this.panel52.ResumeLayout(false);
             this.panel52.PerformLayout();

@@ -69,9 +69,9 @@ namespace GV300MT
         private System.Windows.Forms.ToolStripButton TSB_ATCommandLog;
         private System.Windows.Forms.ToolStripButton TSB_QuickSettingWizard;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolStripDropDownButton TSSB_RealAll;
-        private System.Windows.Forms.ToolStripMenuItem TSB_RealAllConfiguration;
-        private System.Windows.Forms.ToolStripMenuItem TSB_RealAllConfigurationFromFile;
+        private System.Windows.Forms.ToolStripDropDownButton TSSB_ReadAll;
+        private System.Windows.Forms.ToolStripMenuItem TSB_ReadAllConfiguration;
+        private System.Windows.Forms.ToolStripMenuItem TSB_ReadAllConfigurationFromFile;
         private System.Windows.Forms.ToolStripButton TSSB_ExecuteAll;
         private System.Windows.Forms.ToolStripButton TSB_SaveAllConfiguration;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;

@@ -5,7 +5,7 @@ namespace GV300MT
 {
     public partial class MainForm : Form, IDisposable
     {
-        private void InitializeComponentPart8()
+        private void InitializeGTACJToGTPGD()
         {
             #region GB_GTACJ_BasicSetting
             this.NUD_HijackButtonTimeout_GB_GTACJ_MainSetting.Maximum = new decimal(new int[] {

@@ -14,7 +14,7 @@ namespace GV300MT
     {
         #region ..ctor
 
-        private void InitializeComponentPart5()
+        private void InitializeGTDOGToGTFRI()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 

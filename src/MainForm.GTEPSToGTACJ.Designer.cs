@@ -8,7 +8,7 @@ namespace GV300MT
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeGTEPSToGTACJ()
         {
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(98, 15);

@@ -7,7 +7,7 @@ namespace GV300MT
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeGTFRIToGTEPS()
         {
             // 
             // CB_Mode_GB_GTFRI_BasicSetting

@@ -10,7 +10,7 @@ namespace GV300MT
 {
 	public partial class MainForm : System.Windows.Forms.Form, IDisposable
 	{
-		private void InitializeComponentPart10()
+		private void InitializeGTOSMToGTEMG()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			label115.Text = "is used to execute operation or read information from the vehicle via OBDII interface.";

@@ -16,7 +16,7 @@ namespace GV300MT
         /// <summary>
         /// Decimal arrays keep scale in the last int: {737,0,0,196608} is 0.737.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeGTPGDToGTORR()
         {
             // 
             // label190

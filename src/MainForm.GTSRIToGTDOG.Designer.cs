@@ -9,7 +9,7 @@ namespace GV300MT
     {
         #region Private Function
 
-        private void InitializeComponentPart4()
+        private void InitializeGTSRIToGTDOG()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.GB_GTSRI_BackendServerSetting.Controls.Add(this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting);

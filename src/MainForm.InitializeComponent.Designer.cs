@@ -76,9 +76,9 @@ namespace GV300MT
             TSB_ATCommandLog = new System.Windows.Forms.ToolStripButton();
             TSB_QuickSettingWizard = new System.Windows.Forms.ToolStripButton();
             toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            TSSB_RealAll = new System.Windows.Forms.ToolStripDropDownButton();
-            TSB_RealAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
-            TSB_RealAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
+            TSSB_ReadAll = new System.Windows.Forms.ToolStripDropDownButton();
+            TSB_ReadAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            TSB_ReadAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
             TSSB_ExecuteAll = new System.Windows.Forms.ToolStripButton();
             TSB_SaveAllConfiguration = new System.Windows.Forms.ToolStripButton();
             toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -901,16 +901,16 @@ namespace GV300MT
             label178 = new System.Windows.Forms.Label();
             label179 = new System.Windows.Forms.Label();
             PL_CommandRegion = new System.Windows.Forms.Panel();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
-            InitializeComponentPart10();
-            InitializeComponentPart11();
+            InitializeMenusAndToolbar();
+            InitializeNavigation();
+            InitializeGTSRIToGTDOG();
+            InitializeGTDOGToGTFRI();
+            InitializeGTFRIToGTEPS();
+            InitializeGTEPSToGTACJ();
+            InitializeGTACJToGTPGD();
+            InitializeGTPGDToGTORR();
+            InitializeGTOSMToGTEMG();
+            EndInitAndResumeLayout();
         }
         #endregion // Method
     }

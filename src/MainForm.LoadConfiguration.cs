@@ -18,7 +18,7 @@ namespace GV300MT
         /// <summary>
         /// 从配置文件加载所有配置
         /// </summary>
-        private void TSB_RealAllConfigurationFromFile_Click(object sender, EventArgs e)
+        private void TSB_ReadAllConfigurationFromFile_Click(object sender, EventArgs e)
         {
             // The first filter entry matches the tool's own config extension, and the second
             // matches any file.

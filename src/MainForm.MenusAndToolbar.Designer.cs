@@ -12,7 +12,7 @@ namespace GV300MT
 		/// <summary>
 		/// Most controls must already exist; layout is suspended before setting any property.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeMenusAndToolbar()
 		{
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MainForm));
 			this.TB_Command = new TextBox();
@@ -684,7 +684,7 @@ namespace GV300MT
 				this.TSB_ATCommandLog,
 				this.TSB_QuickSettingWizard,
 				this.toolStripSeparator3,
-				this.TSSB_RealAll,
+				this.TSSB_ReadAll,
 				this.TSSB_ExecuteAll,
 				this.TSB_SaveAllConfiguration,
 				this.toolStripSeparator4,
@@ -718,22 +718,22 @@ namespace GV300MT
 			this.TSB_QuickSettingWizard.Click += this.TSB_QuickSettingWizard_Click;
 			this.toolStripSeparator3.Name = "toolStripSeparator3";
 			this.toolStripSeparator3.Size = new Size(6, 25);
-			ToolStripItemCollection dropDownItems4 = this.TSSB_RealAll.DropDownItems;
-			ToolStripItem[] array8 = new ToolStripItem[] { this.TSB_RealAllConfiguration, this.TSB_RealAllConfigurationFromFile };
+			ToolStripItemCollection dropDownItems4 = this.TSSB_ReadAll.DropDownItems;
+			ToolStripItem[] array8 = new ToolStripItem[] { this.TSB_ReadAllConfiguration, this.TSB_ReadAllConfigurationFromFile };
 			dropDownItems4.AddRange(array8);
-			this.TSSB_RealAll.Image = (Image)componentResourceManager.GetObject("TSSB_RealAll.Image");
-			this.TSSB_RealAll.ImageTransparentColor = Color.Magenta;
-			this.TSSB_RealAll.Name = "TSSB_RealAll";
-			this.TSSB_RealAll.Size = new Size(158, 22);
-			this.TSSB_RealAll.Text = "Read All Configuration";
-			this.TSB_RealAllConfiguration.Name = "TSB_RealAllConfiguration";
-			this.TSB_RealAllConfiguration.Size = new Size(234, 22);
-			this.TSB_RealAllConfiguration.Text = "Read From Device";
-			this.TSB_RealAllConfiguration.Click += this.TSB_RealAllConfiguration_Click;
-			this.TSB_RealAllConfigurationFromFile.Name = "TSB_RealAllConfigurationFromFile";
-			this.TSB_RealAllConfigurationFromFile.Size = new Size(234, 22);
-			this.TSB_RealAllConfigurationFromFile.Text = "Load Configuration From File";
-			this.TSB_RealAllConfigurationFromFile.Click += this.TSB_RealAllConfigurationFromFile_Click;
+			this.TSSB_ReadAll.Image = (Image)componentResourceManager.GetObject("TSSB_ReadAll.Image");
+			this.TSSB_ReadAll.ImageTransparentColor = Color.Magenta;
+			this.TSSB_ReadAll.Name = "TSSB_ReadAll";
+			this.TSSB_ReadAll.Size = new Size(158, 22);
+			this.TSSB_ReadAll.Text = "Read All Configuration";
+			this.TSB_ReadAllConfiguration.Name = "TSB_ReadAllConfiguration";
+			this.TSB_ReadAllConfiguration.Size = new Size(234, 22);
+			this.TSB_ReadAllConfiguration.Text = "Read From Device";
+			this.TSB_ReadAllConfiguration.Click += this.TSB_ReadAllConfiguration_Click;
+			this.TSB_ReadAllConfigurationFromFile.Name = "TSB_ReadAllConfigurationFromFile";
+			this.TSB_ReadAllConfigurationFromFile.Size = new Size(234, 22);
+			this.TSB_ReadAllConfigurationFromFile.Text = "Load Configuration From File";
+			this.TSB_ReadAllConfigurationFromFile.Click += this.TSB_ReadAllConfigurationFromFile_Click;
 			this.TSSB_ExecuteAll.Image = (Image)componentResourceManager.GetObject("TSSB_ExecuteAll.Image");
 			this.TSSB_ExecuteAll.ImageTransparentColor = Color.Magenta;
 			this.TSSB_ExecuteAll.Name = "TSSB_ExecuteAll";

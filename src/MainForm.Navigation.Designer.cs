@@ -8,7 +8,7 @@ namespace GV300MT
         /// <summary>
         /// The navigation links, the tab pages, the Welcome and GTQSS pages and the top of the GTSRI page.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeNavigation()
         {
             this.CB_Mode_GB_GTHBM_BasicSetting = new ComboBox();
             this.XPP_DeviceConfiguration.Margin = new Padding(3, 4, 3, 4);

@@ -247,7 +247,7 @@ namespace GV300MT
                 CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(i, CB_CheckAllOBDMask_GB_GTHRM_MaskSettings.Checked);
             }
         }
-        void CB_CheckAllReportMask_GB_GTOBD_MaskSettings_Clink(object sender, EventArgs e)
+        void CB_CheckAllReportMask_GB_GTOBD_MaskSettings_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items.Count; ++i)
             {
@@ -268,7 +268,7 @@ namespace GV300MT
                 CLB_OBDEventMask_GB_GTOBD_MaskSettings.SetItemChecked(i, CB_CheckAllOBDEventMask_GB_GTOBD_MaskSettings.Checked);
             }
         }
-        void CB_CheckAllReportMask_GB_GTORR_MaskSettings_Clink(object sender, EventArgs e)
+        void CB_CheckAllReportMask_GB_GTORR_MaskSettings_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < CLB_ReportMask_GB_GTORR_MaskSettings.Items.Count; ++i)
             {

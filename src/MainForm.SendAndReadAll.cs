@@ -9,7 +9,7 @@ namespace GV300MT
         /// <summary>
         /// Sends every stored GEO command as one batch, queued after the version and IMEI reads and
         /// between the slow clock close and open. Each queued ID is kept in dicCommands so
-        /// MainForm_OnExecuteATCommand4 can count the replies and report the result.
+        /// SendAllGEO_OnExecuteATCommand can count the replies and report the result.
         /// </summary>
         private void ExecuteGTGEOAll()
         {
@@ -29,8 +29,8 @@ namespace GV300MT
 
             // The handler is removed before it is added, so it is attached once even if an earlier
             // batch never finished. A second copy would count every reply twice.
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
-            OnExecuteATCommand += MainForm_OnExecuteATCommand4;
+            OnExecuteATCommand -= SendAllGEO_OnExecuteATCommand;
+            OnExecuteATCommand += SendAllGEO_OnExecuteATCommand;
 
             string strID = "";
 
@@ -103,7 +103,7 @@ namespace GV300MT
             // user.
             if (dicCommands.Count > 0)//wait for processing all commands.
             {
-                TSSB_RealAll.Enabled = false;
+                TSSB_ReadAll.Enabled = false;
                 TSSB_ExecuteAll.Enabled = false;
 
                 btnExecuteCmd.Enabled = false;
@@ -120,15 +120,15 @@ namespace GV300MT
         /// dicCommands and whose status is not None. OK replies are removed, so any entries left at
         /// the end are the commands that failed.
         /// </summary>
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void SendAllGEO_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.None)
+                if (status != CommandStatus.None)
                 {
                     iExecutiveCommandCounter++;
 
-                    if (bSuccess == CommandStatus.OK)
+                    if (status == CommandStatus.OK)
                         dicCommands.Remove(atc.ID.ToString());
                 }
             }
@@ -138,7 +138,7 @@ namespace GV300MT
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
 
                 btnExecuteCmd.Enabled = true;
 
@@ -150,7 +150,7 @@ namespace GV300MT
 
                 // The handler removes itself so that later single commands are not counted against
                 // a finished batch.
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
+                OnExecuteATCommand -= SendAllGEO_OnExecuteATCommand;
 
                 if (dicCommands.Count == 0)
                 {
@@ -167,18 +167,18 @@ namespace GV300MT
         }
 
         /// <summary>
-        /// This handler has the same counting rules as MainForm_OnExecuteATCommand4 and shows the
-        /// same GEO messages. It detaches only itself.
+        /// This handler has the same counting rules as SendAllGEO_OnExecuteATCommand and shows the
+        /// same GEO messages. Nothing attaches it; it would detach only itself.
         /// </summary>
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void SendAllGEOSpare_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.None)
+                if (status != CommandStatus.None)
                 {
                     iExecutiveCommandCounter++;
 
-                    if (bSuccess == CommandStatus.OK)
+                    if (status == CommandStatus.OK)
                         dicCommands.Remove(atc.ID.ToString());
                 }
             }
@@ -186,7 +186,7 @@ namespace GV300MT
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
 
                 btnExecuteCmd.Enabled = true;
 
@@ -194,7 +194,7 @@ namespace GV300MT
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
 
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
+                OnExecuteATCommand -= SendAllGEOSpare_OnExecuteATCommand;
 
                 if (dicCommands.Count == 0)
                 {
@@ -229,8 +229,8 @@ namespace GV300MT
 
             dicCommands.Clear();
 
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand2;
-            OnExecuteATCommand += MainForm_OnExecuteATCommand2;
+            OnExecuteATCommand -= SendAll_OnExecuteATCommand;
+            OnExecuteATCommand += SendAll_OnExecuteATCommand;
 
             string strID = "";
 
@@ -374,7 +374,7 @@ namespace GV300MT
 
             if (dicCommands.Count > 0)//wait for processing all commands.
             {
-                TSSB_RealAll.Enabled = false;
+                TSSB_ReadAll.Enabled = false;
                 TSSB_ExecuteAll.Enabled = false;
 
                 // The single command button is only locked when the selected tab is one whose
@@ -393,15 +393,15 @@ namespace GV300MT
         /// Reply handler for TSSB_ExecuteAll_Click. It follows the same counting rules. It also
         /// notes when a command containing GTCFG after the first character has succeeded.
         /// </summary>
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void SendAll_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.None)
+                if (status != CommandStatus.None)
                 {
                     iExecutiveCommandCounter++;
 
-                    if (bSuccess == CommandStatus.OK)
+                    if (status == CommandStatus.OK)
                     {
                         // IndexOf greater than 0 needs GTCFG after the start of the text, as in
                         // "AT+GTCFG". A match at position 0 would not count.
@@ -416,7 +416,7 @@ namespace GV300MT
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
 
                 btnExecuteCmd.Enabled = true;
 
@@ -424,7 +424,7 @@ namespace GV300MT
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
 
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand2;
+                OnExecuteATCommand -= SendAll_OnExecuteATCommand;
 
                 if (dicCommands.Count == 0)
                 {
@@ -455,9 +455,9 @@ namespace GV300MT
 
         /// <summary>
         /// Queries every setting with the form AT+&lt;key&gt;?"&lt;password&gt;". GTDAT, GTRTO and
-        /// GTORR are skipped. Replies are collected through MainForm_OnExecuteATCommand.
+        /// GTORR are skipped. Replies are collected through ReadAll_OnExecuteATCommand.
         /// </summary>
-        private void TSB_RealAllConfiguration_Click(object sender, EventArgs e)
+        private void TSB_ReadAllConfiguration_Click(object sender, EventArgs e)
         {
             if (spCOM == null || !spCOM.IsOpen)
             {
@@ -471,8 +471,8 @@ namespace GV300MT
 
             dicCommands.Clear();
 
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand;
-            OnExecuteATCommand += MainForm_OnExecuteATCommand;
+            OnExecuteATCommand -= ReadAll_OnExecuteATCommand;
+            OnExecuteATCommand += ReadAll_OnExecuteATCommand;
 
             string strID = "";
 
@@ -536,7 +536,7 @@ namespace GV300MT
 
             if (dicCommands.Count > 0)//wait for processing all commands.
             {
-                TSSB_RealAll.Enabled = false;
+                TSSB_ReadAll.Enabled = false;
                 TSSB_ExecuteAll.Enabled = false;
 
                 // The button is only locked on the GTGEO and GTOSM tabs, unlike the write path,
@@ -554,22 +554,22 @@ namespace GV300MT
         /// Reply handler for reading all settings. When the batch ends, it refreshes TB_Command
         /// from the selected tab's entry in dicCommandList.
         /// </summary>
-        private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void ReadAll_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.None)
+                if (status != CommandStatus.None)
                 {
                     iExecutiveCommandCounter++;
 
-                    if (bSuccess == CommandStatus.OK)
+                    if (status == CommandStatus.OK)
                         dicCommands.Remove(atc.ID.ToString());
                 }
             }
 
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
                 TSSB_ExecuteAll.Enabled = true;
 
                 btnExecuteCmd.Enabled = true;
@@ -578,7 +578,7 @@ namespace GV300MT
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
 
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand;
+                OnExecuteATCommand -= ReadAll_OnExecuteATCommand;
 
                 // The tab text is used as the key, so tabs without a matching entry leave the text
                 // box unchanged.

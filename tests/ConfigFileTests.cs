@@ -20,7 +20,7 @@ namespace GV300MT.Tests
         private static void LoadFrom(MainForm form, string path)
         {
             Ui.FileAnswer = path;
-            Ui.Click(form, "TSB_RealAllConfigurationFromFile_Click");
+            Ui.Click(form, "TSB_ReadAllConfigurationFromFile_Click");
         }
 
         [Fact]

@@ -192,7 +192,7 @@ namespace GV300MT.Tests
         {
             Run("GTTOW", form =>
             {
-                Ui.Click(form, "TSB_RealAllConfiguration_Click");
+                Ui.Click(form, "TSB_ReadAllConfiguration_Click");
                 Assert.True(Idle(form, 60000));
                 Assert.Contains("Read all settings successfully.", Ui.Dialogs[0]);
                 Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_ExecuteAll").Enabled);
@@ -208,14 +208,14 @@ namespace GV300MT.Tests
         {
             Run("GTTOW", form =>
             {
-                Ui.Click(form, "TSB_RealAllConfiguration_Click");
+                Ui.Click(form, "TSB_ReadAllConfiguration_Click");
                 Ui.Pump(300);
                 Ui.Show(form, "GTCFG");
                 Assert.False(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
 
                 Ui.Click(form, "TSMI_ClearQueue_Click");
                 Assert.Contains("Read all settings failed, there are", Ui.Dialogs[0]);
-                Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_RealAll").Enabled);
+                Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_ReadAll").Enabled);
                 Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_ExecuteAll").Enabled);
                 Assert.True(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
 
