@@ -349,23 +349,19 @@ namespace GV300MT
 			((ISupportInitialize)this.numericUpDown4).BeginInit();
 			base.SuspendLayout();
 			this.MS_Main.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			ToolStripItemCollection items = this.MS_Main.Items;
-			ToolStripItem[] array = new ToolStripItem[]
+			this.MS_Main.Items.AddRange(new ToolStripItem[]
 			{
 				this.startToolStripMenuItem,
 				this.tToolStripMenuItem,
 				this.helpToolStripMenuItem
-			};
-			items.AddRange(array);
+			});
 			this.MS_Main.Location = new Point(0, 0);
 			this.MS_Main.Name = "MS_Main";
 			this.MS_Main.Padding = new Padding(7, 2, 0, 2);
 			this.MS_Main.Size = new Size(1370, 24);
 			this.MS_Main.TabIndex = 3;
 			this.MS_Main.Text = "menuStrip1";
-			ToolStripItemCollection dropDownItems = this.startToolStripMenuItem.DropDownItems;
-			ToolStripItem[] array2 = new ToolStripItem[] { this.TSMI_ConnectionSetting };
-			dropDownItems.AddRange(array2);
+			this.startToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.TSMI_ConnectionSetting });
 			this.startToolStripMenuItem.Name = "startToolStripMenuItem";
 			this.startToolStripMenuItem.Size = new Size(44, 20);
 			this.startToolStripMenuItem.Text = "Start";
@@ -373,15 +369,13 @@ namespace GV300MT
 			this.TSMI_ConnectionSetting.Size = new Size(149, 22);
 			this.TSMI_ConnectionSetting.Text = "COM Settings";
 			this.TSMI_ConnectionSetting.Click += this.TSMI_ConnectionSetting_Click;
-			ToolStripItemCollection dropDownItems2 = this.tToolStripMenuItem.DropDownItems;
-			ToolStripItem[] array3 = new ToolStripItem[]
+			this.tToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.TSMI_FastSettingGuide,
 				this.TTSMI_ATLog,
 				this.toolStripSeparator2,
 				this.TSMI_Options
-			};
-			dropDownItems2.AddRange(array3);
+			});
 			this.tToolStripMenuItem.Name = "tToolStripMenuItem";
 			this.tToolStripMenuItem.Size = new Size(42, 20);
 			this.tToolStripMenuItem.Text = "Tool";
@@ -399,9 +393,7 @@ namespace GV300MT
 			this.TSMI_Options.Size = new Size(186, 22);
 			this.TSMI_Options.Text = "Options";
 			this.TSMI_Options.Click += this.TSMI_Options_Click;
-			ToolStripItemCollection dropDownItems3 = this.helpToolStripMenuItem.DropDownItems;
-			ToolStripItem[] array4 = new ToolStripItem[] { this.TTSMI_About };
-			dropDownItems3.AddRange(array4);
+			this.helpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.TTSMI_About });
 			this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
 			this.helpToolStripMenuItem.Size = new Size(45, 20);
 			this.helpToolStripMenuItem.Text = "Help";
@@ -410,16 +402,14 @@ namespace GV300MT
 			this.TTSMI_About.Text = "About";
 			this.TTSMI_About.Click += this.TTSMI_About_Click;
 			this.SS_Main.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			ToolStripItemCollection items2 = this.SS_Main.Items;
-			ToolStripItem[] array5 = new ToolStripItem[]
+			this.SS_Main.Items.AddRange(new ToolStripItem[]
 			{
 				this.toolStripStatusLabel2,
 				this.TSSL_SystemStatus,
 				this.toolStripStatusLabel4,
 				this.toolStripStatusLabel1,
 				this.TSSB_CurrentStatus
-			};
-			items2.AddRange(array5);
+			});
 			this.SS_Main.Location = new Point(0, 728);
 			this.SS_Main.Name = "SS_Main";
 			this.SS_Main.Padding = new Padding(1, 0, 16, 0);
@@ -443,8 +433,7 @@ namespace GV300MT
 			this.TSSB_CurrentStatus.Name = "TSSB_CurrentStatus";
 			this.TSSB_CurrentStatus.Size = new Size(0, 17);
 			this.CMS_ATLog.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			ToolStripItemCollection items3 = this.CMS_ATLog.Items;
-			ToolStripItem[] array6 = new ToolStripItem[]
+			this.CMS_ATLog.Items.AddRange(new ToolStripItem[]
 			{
 				this.TSMI_ReExecute,
 				this.toolStripSeparator1,
@@ -455,8 +444,7 @@ namespace GV300MT
 				this.TSMI_ExportAll,
 				this.toolStripSeparator6,
 				this.TSMI_ClearQueue
-			};
-			items3.AddRange(array6);
+			});
 			this.CMS_ATLog.Name = "contextMenuStrip1";
 			this.CMS_ATLog.Size = new Size(145, 154);
 			this.CMS_ATLog.Opening += this.CMS_ATLog_Opening;
@@ -548,8 +536,7 @@ namespace GV300MT
 			this.label52.TabIndex = 0;
 			this.label52.Text = "Password:";
 			this.comboBox15.FormattingEnabled = true;
-			ComboBox.ObjectCollection items4 = this.comboBox15.Items;
-			object[] items5 = new object[]
+			this.comboBox15.Items.AddRange(new object[]
 			{
 				"Get the GPS related information via message",
 				"Request unit to report its current position immediately via message",
@@ -563,8 +550,7 @@ namespace GV300MT
 				"Get the battery level and adapter status of unit via message",
 				"Get status of all the IO ports via message",
 				"Get the time zone settings via message"
-			};
-			items4.AddRange(items5);
+			});
 			this.comboBox15.Location = new Point(115, 56);
 			this.comboBox15.Name = "comboBox15";
 			this.comboBox15.Size = new Size(383, 20);
@@ -607,8 +593,7 @@ namespace GV300MT
 			this.CLB_EventMask_GB_GTCFG_MaskSetting.CheckOnClick = true;
 			this.CLB_EventMask_GB_GTCFG_MaskSetting.ColumnWidth = 150;
 			this.CLB_EventMask_GB_GTCFG_MaskSetting.FormattingEnabled = true;
-			CheckedListBox.ObjectCollection items6 = this.CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-			object[] items7 = new object[]
+			this.CLB_EventMask_GB_GTCFG_MaskSetting.Items.AddRange(new object[]
 			{
 				"+RESP:GTPNA",
 				"+RESP:GTPFA",
@@ -624,8 +609,7 @@ namespace GV300MT
 				"+RESP:GTRTL",
 				"+RESP:GTIGN/GTIGF",
 				"+RESP:GTIGL"
-			};
-			items6.AddRange(items7);
+			});
 			this.CLB_EventMask_GB_GTCFG_MaskSetting.Location = new Point(171, 108);
 			this.CLB_EventMask_GB_GTCFG_MaskSetting.Margin = new Padding(3, 4, 3, 4);
 			this.CLB_EventMask_GB_GTCFG_MaskSetting.MultiColumn = true;
@@ -637,9 +621,7 @@ namespace GV300MT
 			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.CheckOnClick = true;
 			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.ColumnWidth = 150;
 			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.FormattingEnabled = true;
-			CheckedListBox.ObjectCollection items8 = this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items;
-			object[] items9 = new object[] { "Speed", "Azimuth", "Altitude", "GSM tower data", "Mileage", "Send Time", "Device Name", "VIN" };
-			items8.AddRange(items9);
+			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items.AddRange(new object[] { "Speed", "Azimuth", "Altitude", "GSM tower data", "Mileage", "Send Time", "Device Name", "VIN" });
 			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Location = new Point(171, 34);
 			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Margin = new Padding(3, 4, 3, 4);
 			this.CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.MultiColumn = true;
@@ -677,8 +659,7 @@ namespace GV300MT
 			this.TB_DeviceName_GB_GTCFG_OtherSetting.Text = "gv500";
 			this.TT_Main.SetToolTip(this.TB_DeviceName_GB_GTCFG_OtherSetting, "An ASCII string to represent the name of unit");
 			this.TS_Main.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			ToolStripItemCollection items10 = this.TS_Main.Items;
-			ToolStripItem[] array7 = new ToolStripItem[]
+			this.TS_Main.Items.AddRange(new ToolStripItem[]
 			{
 				this.TSB_Connection,
 				this.TSB_ATCommandLog,
@@ -691,8 +672,7 @@ namespace GV300MT
 				this.TSB_ShowRawView,
 				this.TSB_SwitchConnection,
 				this.TSB_WarningCount
-			};
-			items10.AddRange(array7);
+			});
 			this.TS_Main.Location = new Point(0, 24);
 			this.TS_Main.Name = "TS_Main";
 			this.TS_Main.Size = new Size(1370, 25);
@@ -718,9 +698,7 @@ namespace GV300MT
 			this.TSB_QuickSettingWizard.Click += this.TSB_QuickSettingWizard_Click;
 			this.toolStripSeparator3.Name = "toolStripSeparator3";
 			this.toolStripSeparator3.Size = new Size(6, 25);
-			ToolStripItemCollection dropDownItems4 = this.TSSB_ReadAll.DropDownItems;
-			ToolStripItem[] array8 = new ToolStripItem[] { this.TSB_ReadAllConfiguration, this.TSB_ReadAllConfigurationFromFile };
-			dropDownItems4.AddRange(array8);
+			this.TSSB_ReadAll.DropDownItems.AddRange(new ToolStripItem[] { this.TSB_ReadAllConfiguration, this.TSB_ReadAllConfigurationFromFile });
 			this.TSSB_ReadAll.Image = (Image)componentResourceManager.GetObject("TSSB_ReadAll.Image");
 			this.TSSB_ReadAll.ImageTransparentColor = Color.Magenta;
 			this.TSSB_ReadAll.Name = "TSSB_ReadAll";
