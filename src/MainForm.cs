@@ -74,19 +74,19 @@ namespace GV300MT
             // tool runs without cable detection.
             try
             {
-                WqlEventQuery q1 = new WqlEventQuery();
-                q1.EventClassName = "__InstanceCreationEvent";
-                q1.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
-                q1.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
-                MEW_WatchCreation = new ManagementEventWatcher(q1);
+                WqlEventQuery creationQuery = new WqlEventQuery();
+                creationQuery.EventClassName = "__InstanceCreationEvent";
+                creationQuery.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
+                creationQuery.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
+                MEW_WatchCreation = new ManagementEventWatcher(creationQuery);
                 MEW_WatchCreation.EventArrived += new EventArrivedEventHandler(MEW_WatchCreation_EventArrived);
                 MEW_WatchCreation.Start();
 
-                WqlEventQuery q2 = new WqlEventQuery();
-                q2.EventClassName = "__InstanceDeletionEvent";
-                q2.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
-                q2.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
-                MEW_WatchDeletion = new ManagementEventWatcher(q2);
+                WqlEventQuery deletionQuery = new WqlEventQuery();
+                deletionQuery.EventClassName = "__InstanceDeletionEvent";
+                deletionQuery.Condition = "TargetInstance ISA 'Win32_USBControllerDevice'";
+                deletionQuery.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
+                MEW_WatchDeletion = new ManagementEventWatcher(deletionQuery);
                 MEW_WatchDeletion.EventArrived += new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived);
                 MEW_WatchDeletion.Start();
             }
@@ -324,22 +324,22 @@ namespace GV300MT
                 this.FormCS.RefreshCOMPort();
             }
 
-            // The loop variable shadows the field, so the comparison uses this.strPortName. bFound
+            // The loop variable shadows the field, so the comparison uses this.strPortName. bLost
             // starts true and is cleared while the open port's name is still listed, so true means
             // the port has disappeared. Only an open port can be lost.
             string[] strPortNames = System.IO.Ports.SerialPort.GetPortNames();
-            bool bFound = true;
+            bool bLost = true;
 
             foreach (string strPortName in strPortNames)
             {
                 if (strPortName == this.strPortName)
                 {
-                    bFound = false;
+                    bLost = false;
                     break;
                 }
             }
 
-            if (bFound && spCOM != null)
+            if (bLost && spCOM != null)
             {
                 DisposeComPort();
                 UpdateCurrentStatus("","","");  
@@ -382,14 +382,14 @@ namespace GV300MT
             if(m_IsTryToClosePort)
                 return;
 
-            string strCmd = "";
+            string strReceived = "";
 
             if (e.EventType == SerialData.Chars)
             {
                 try
                 {
-                    strCmd = spCOM.ReadExisting();
-                    myParser.Write(strCmd);
+                    strReceived = spCOM.ReadExisting();
+                    myParser.Write(strReceived);
 
                     Sentence s = null;
                     while ((s = myParser.NextSentence()) != null)
@@ -769,16 +769,16 @@ namespace GV300MT
                 // device A02V07 gives "higher", and against device A01V09 gives "lower".
                 if (!Program.Device_AVer.Equals(Program.FIRMWARE_AVer) || !Program.Device_VVer.Equals(Program.FIRMWARE_VVer))
                 {
-                    bool bIsSentimentallyPositive = false;
+                    bool bDeviceVersionHigher = false;
                     if (int.Parse(Program.FIRMWARE_AVer) > int.Parse(Program.Device_AVer))
-                        bIsSentimentallyPositive = false;
+                        bDeviceVersionHigher = false;
                     else if (int.Parse(Program.FIRMWARE_AVer) == int.Parse(Program.Device_AVer))
                         if (int.Parse(Program.FIRMWARE_VVer) > int.Parse(Program.Device_VVer))
-                            bIsSentimentallyPositive = false;
+                            bDeviceVersionHigher = false;
                         else
-                            bIsSentimentallyPositive = true;
+                            bDeviceVersionHigher = true;
                     else
-                        bIsSentimentallyPositive = true;
+                        bDeviceVersionHigher = true;
 
                     // The balloon appears only for the first mismatch since the count was last
                     // reset. The count goes back to zero only when a matching version arrives.
@@ -786,7 +786,7 @@ namespace GV300MT
                     iWarningCount++;
                     if(iWarningCount<=1)
                     {
-                        NI_Main.BalloonTipText = string.Format("Sorry, current firmware version of your unit might be not suitable to work with this version of {0}, {1}.\r\nFor more details, please check 'Help->About'.", Program.SOFTWARE_NAME, bIsSentimentallyPositive ? "it seems more higher" : "it seems more lower");
+                        NI_Main.BalloonTipText = string.Format("Sorry, current firmware version of your unit might be not suitable to work with this version of {0}, {1}.\r\nFor more details, please check 'Help->About'.", Program.SOFTWARE_NAME, bDeviceVersionHigher ? "it seems more higher" : "it seems more lower");
                         NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
                         NI_Main.ShowBalloonTip(5000);
                     }
