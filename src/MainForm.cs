@@ -471,15 +471,15 @@ namespace GV300MT
 
         #region [ Handling ]
         //------------------------------------------------------------
-        // Action: Handle for UpdateExecutiveStatus(string status, object parm, object nouse) ]
+        // Action: Handle for UpdateExecutiveStatus(string status, object commandStatus, object nouse) ]
         // Input:  command status
         // Output: None
         //------------------------------------------------------------
         #region [ UpdateExecutiveStatus ]
-        private void UpdateExecutiveStatus(string status, CommandStatus parm, object nouse)
+        private void UpdateExecutiveStatus(string status, CommandStatus commandStatus, object nouse)
         {
             delegateUpdateStatus outDataCallback = new delegateUpdateStatus(UpdateExecutiveStatusInner);
-            this.Invoke(outDataCallback, new object[] { status, parm, nouse });
+            this.Invoke(outDataCallback, new object[] { status, commandStatus, nouse });
         } 
         #endregion
 
@@ -491,9 +491,9 @@ namespace GV300MT
         /// entry and returns. ERROR re-sends the same entry and returns, with no retry count here.
         /// Timeout skips the switch and ends the command at once.
         /// </summary>
-        private void UpdateExecutiveStatusInner(object status, object parm, object nouse)
+        private void UpdateExecutiveStatusInner(object status, object commandStatus, object nouse)
         {
-            CommandStatus newStatus=((CommandStatus)parm);
+            CommandStatus newStatus=((CommandStatus)commandStatus);
             if (atLastCommand != null && atLastCommand.Status == CommandStatus.Executing)
             {
                 if (newStatus != CommandStatus.Timeout)
@@ -722,19 +722,19 @@ namespace GV300MT
         // Output: None
         //------------------------------------------------------------
         #region [ UpdateCurrentStatus ]
-        private void UpdateCurrentStatus(string imei, string ver, string v2)
+        private void UpdateCurrentStatus(string imei, string ver, string subVersion)
         {
             delegateUpdateStatus outDataCallback = new delegateUpdateStatus(UpdateCurrentStatusInner);
-            this.Invoke(outDataCallback, new object[] { imei, ver, v2 });
+            this.Invoke(outDataCallback, new object[] { imei, ver, subVersion });
         }
         #endregion
 
         #region [ UpdateCurrentStatusInner ]
         /// <summary>
-        /// An empty imei or ver shows the values stored in Program. A non-empty v2, which only the
-        /// SubEdition reply passes, triggers the firmware check.
+        /// An empty imei or ver shows the values stored in Program. A non-empty subVersion, which
+        /// only the SubEdition reply passes, triggers the firmware check.
         /// </summary>
-        private void UpdateCurrentStatusInner(object imei, object ver, object v2)
+        private void UpdateCurrentStatusInner(object imei, object ver, object subVersion)
         {
             string strPortName = "Nothing";
             string strPortStatus = "Opened";
@@ -761,7 +761,7 @@ namespace GV300MT
                 Program.Device_VVer == "" ? "" : "V" + Program.Device_VVer
                 );
 
-            if (spCOM != null && spCOM.IsOpen && v2.ToString() != "")
+            if (spCOM != null && spCOM.IsOpen && subVersion.ToString() != "")
             {
                 // Versions are first compared as strings and then as numbers. So "05" against "5"
                 // counts as a mismatch, but is reported as "higher". int.Parse throws if
@@ -782,7 +782,7 @@ namespace GV300MT
 
                     // The balloon appears only for the first mismatch since the count was last
                     // reset. The count goes back to zero only when a matching version arrives.
-                    // DisposeComPort passes an empty v2, so the count survives reconnecting.
+                    // DisposeComPort passes an empty subVersion, so the count survives reconnecting.
                     iWarningCount++;
                     if(iWarningCount<=1)
                     {
