@@ -234,83 +234,63 @@ namespace GV300MT
                         // Each reply fills up to five fence slots of the shared list, 14 fields
                         // apart, starting at ads[2]. All five groups must be present or the later
                         // slots keep old data and the page refresh below is skipped.
-                        READDATA_GTGEO_ITEM[] ADS_GTGEO = READDATA_GTGEO_ITEM_LIST;
-                        int GEO1 = 0;
+                        // Slot 0 uses fields 2 to 7 and 12 to 13; fields 8 to 11 are not kept.
+                        // Empty longitude or latitude counts as 0.
+                        READDATA_GTGEO_ITEM_LIST[0] = new READDATA_GTGEO_ITEM
                         {
-                            // Slot 0 uses fields 2 to 7 and 12 to 13; fields 8 to 11 are not kept.
-                            // Empty longitude or latitude counts as 0.
-                            ADS_GTGEO[GEO1] = new READDATA_GTGEO_ITEM
-                            {
-                                GEOID = int.Parse(ads[2]),
-                                Mode = int.Parse(ads[3]),
-                                Longitude = decimal.Parse(ads[4] == "" ? "0" : ads[4], CultureInfo.InvariantCulture),
-                                Latitude = decimal.Parse(ads[5] == "" ? "0" : ads[5], CultureInfo.InvariantCulture),
-                                Radius = int.Parse(ads[6]),
-                                CheckInterval = int.Parse(ads[7]),
-                                TriggerMode = int.Parse(ads[12]),
-                                TriggerReport = int.Parse(ads[13]),
-                            };
-                        }
-                        READDATA_GTGEO_ITEM[] ADS_GTGEO2 = READDATA_GTGEO_ITEM_LIST;
-                        int GEO2 = 1;
+                            GEOID = int.Parse(ads[2]),
+                            Mode = int.Parse(ads[3]),
+                            Longitude = decimal.Parse(ads[4] == "" ? "0" : ads[4], CultureInfo.InvariantCulture),
+                            Latitude = decimal.Parse(ads[5] == "" ? "0" : ads[5], CultureInfo.InvariantCulture),
+                            Radius = int.Parse(ads[6]),
+                            CheckInterval = int.Parse(ads[7]),
+                            TriggerMode = int.Parse(ads[12]),
+                            TriggerReport = int.Parse(ads[13]),
+                        };
+                        READDATA_GTGEO_ITEM_LIST[1] = new READDATA_GTGEO_ITEM
                         {
-                            ADS_GTGEO2[GEO2] = new READDATA_GTGEO_ITEM
-                            {
-                                GEOID = int.Parse(ads[16]),
-                                Mode = int.Parse(ads[17]),
-                                Longitude = decimal.Parse(ads[18] == "" ? "0" : ads[18], CultureInfo.InvariantCulture),
-                                Latitude = decimal.Parse(ads[19] == "" ? "0" : ads[19], CultureInfo.InvariantCulture),
-                                Radius = int.Parse(ads[20]),
-                                CheckInterval = int.Parse(ads[21]),
-                                TriggerMode = int.Parse(ads[26]),
-                                TriggerReport = int.Parse(ads[27]),
-                            };
-                        }
-                        READDATA_GTGEO_ITEM[] ADS_GTGEO3 = READDATA_GTGEO_ITEM_LIST;
-                        int GEO3 = 2;
+                            GEOID = int.Parse(ads[16]),
+                            Mode = int.Parse(ads[17]),
+                            Longitude = decimal.Parse(ads[18] == "" ? "0" : ads[18], CultureInfo.InvariantCulture),
+                            Latitude = decimal.Parse(ads[19] == "" ? "0" : ads[19], CultureInfo.InvariantCulture),
+                            Radius = int.Parse(ads[20]),
+                            CheckInterval = int.Parse(ads[21]),
+                            TriggerMode = int.Parse(ads[26]),
+                            TriggerReport = int.Parse(ads[27]),
+                        };
+                        READDATA_GTGEO_ITEM_LIST[2] = new READDATA_GTGEO_ITEM
                         {
-                            ADS_GTGEO3[GEO3] = new READDATA_GTGEO_ITEM
-                            {
-                                GEOID = int.Parse(ads[30]),
-                                Mode = int.Parse(ads[31]),
-                                Longitude = decimal.Parse(ads[32] == "" ? "0" : ads[32], CultureInfo.InvariantCulture),
-                                Latitude = decimal.Parse(ads[33] == "" ? "0" : ads[33], CultureInfo.InvariantCulture),
-                                Radius = int.Parse(ads[34]),
-                                CheckInterval = int.Parse(ads[35]),
-                                TriggerMode = int.Parse(ads[40]),
-                                TriggerReport = int.Parse(ads[41]),
-                            };
-                        }
-                        READDATA_GTGEO_ITEM[] ADS_GTGEO4 = READDATA_GTGEO_ITEM_LIST;
-                        int GEO4 = 3;
+                            GEOID = int.Parse(ads[30]),
+                            Mode = int.Parse(ads[31]),
+                            Longitude = decimal.Parse(ads[32] == "" ? "0" : ads[32], CultureInfo.InvariantCulture),
+                            Latitude = decimal.Parse(ads[33] == "" ? "0" : ads[33], CultureInfo.InvariantCulture),
+                            Radius = int.Parse(ads[34]),
+                            CheckInterval = int.Parse(ads[35]),
+                            TriggerMode = int.Parse(ads[40]),
+                            TriggerReport = int.Parse(ads[41]),
+                        };
+                        READDATA_GTGEO_ITEM_LIST[3] = new READDATA_GTGEO_ITEM
                         {
-                            ADS_GTGEO4[GEO4] = new READDATA_GTGEO_ITEM
-                            {
-                                GEOID = int.Parse(ads[44]),
-                                Mode = int.Parse(ads[45]),
-                                Longitude = decimal.Parse(ads[46] == "" ? "0" : ads[46], CultureInfo.InvariantCulture),
-                                Latitude = decimal.Parse(ads[47] == "" ? "0" : ads[47], CultureInfo.InvariantCulture),
-                                Radius = int.Parse(ads[48]),
-                                CheckInterval = int.Parse(ads[49]),
-                                TriggerMode = int.Parse(ads[54]),
-                                TriggerReport = int.Parse(ads[55]),
-                            };
-                        }
-                        READDATA_GTGEO_ITEM[] ADS_GTGEO5 = READDATA_GTGEO_ITEM_LIST;
-                        int GEO5 = 4;
+                            GEOID = int.Parse(ads[44]),
+                            Mode = int.Parse(ads[45]),
+                            Longitude = decimal.Parse(ads[46] == "" ? "0" : ads[46], CultureInfo.InvariantCulture),
+                            Latitude = decimal.Parse(ads[47] == "" ? "0" : ads[47], CultureInfo.InvariantCulture),
+                            Radius = int.Parse(ads[48]),
+                            CheckInterval = int.Parse(ads[49]),
+                            TriggerMode = int.Parse(ads[54]),
+                            TriggerReport = int.Parse(ads[55]),
+                        };
+                        READDATA_GTGEO_ITEM_LIST[4] = new READDATA_GTGEO_ITEM
                         {
-                            ADS_GTGEO5[GEO5] = new READDATA_GTGEO_ITEM
-                            {
-                                GEOID = int.Parse(ads[58]),
-                                Mode = int.Parse(ads[59]),
-                                Longitude = decimal.Parse(ads[60] == "" ? "0" : ads[60], CultureInfo.InvariantCulture),
-                                Latitude = decimal.Parse(ads[61] == "" ? "0" : ads[61], CultureInfo.InvariantCulture),
-                                Radius = int.Parse(ads[62]),
-                                CheckInterval = int.Parse(ads[63]),
-                                TriggerMode = int.Parse(ads[68]),
-                                TriggerReport = int.Parse(ads[69]),
-                            };
-                        }
+                            GEOID = int.Parse(ads[58]),
+                            Mode = int.Parse(ads[59]),
+                            Longitude = decimal.Parse(ads[60] == "" ? "0" : ads[60], CultureInfo.InvariantCulture),
+                            Latitude = decimal.Parse(ads[61] == "" ? "0" : ads[61], CultureInfo.InvariantCulture),
+                            Radius = int.Parse(ads[62]),
+                            CheckInterval = int.Parse(ads[63]),
+                            TriggerMode = int.Parse(ads[68]),
+                            TriggerReport = int.Parse(ads[69]),
+                        };
                         // Called with null arguments to redraw the fence controls from the list
                         // just filled, for whichever ID is selected.
                         CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged(null, null);
@@ -577,126 +557,90 @@ namespace GV300MT
 
                         // Up to nine slots of the shared list, 13 fields apart, starting at
                         // ads[2]. Field positions 8 to 14 of each group are not kept.
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM1 = 0;
+                        READDATA_GTOSM_ITEM_LIST[0] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM[GTOSM1] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[2]),
-                                Mode = int.Parse(ads[3]),
-                                ReportMask = System.Convert.ToInt32(ads[4], 16),
-                                MinThreshold = decimal.Parse(ads[5], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[6], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[7])
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM2 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM2 = 1;
+                            ID = int.Parse(ads[2]),
+                            Mode = int.Parse(ads[3]),
+                            ReportMask = System.Convert.ToInt32(ads[4], 16),
+                            MinThreshold = decimal.Parse(ads[5], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[6], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[7])
+                        };
+                        READDATA_GTOSM_ITEM_LIST[1] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM2[GTOSM2] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[15]),
-                                Mode = int.Parse(ads[16]),
-                                ReportMask = System.Convert.ToInt32(ads[17], 16),
-                                MinThreshold = decimal.Parse(ads[18], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[19], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[20])
+                            ID = int.Parse(ads[15]),
+                            Mode = int.Parse(ads[16]),
+                            ReportMask = System.Convert.ToInt32(ads[17], 16),
+                            MinThreshold = decimal.Parse(ads[18], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[19], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[20])
 
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM3 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM3 = 2;
+                        };
+                        READDATA_GTOSM_ITEM_LIST[2] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM3[GTOSM3] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[28]),
-                                Mode = int.Parse(ads[29]),
-                                ReportMask = System.Convert.ToInt32(ads[30], 16),
-                                MinThreshold = decimal.Parse(ads[31], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[32], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[33]),
+                            ID = int.Parse(ads[28]),
+                            Mode = int.Parse(ads[29]),
+                            ReportMask = System.Convert.ToInt32(ads[30], 16),
+                            MinThreshold = decimal.Parse(ads[31], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[32], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[33]),
 
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM4 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM4 = 3;
+                        };
+                        READDATA_GTOSM_ITEM_LIST[3] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM4[GTOSM4] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[41]),
-                                Mode = int.Parse(ads[42]),
-                                ReportMask = System.Convert.ToInt32(ads[43], 16),
-                                MinThreshold = decimal.Parse(ads[44], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[45], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[46])
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM5 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM5 = 4;
+                            ID = int.Parse(ads[41]),
+                            Mode = int.Parse(ads[42]),
+                            ReportMask = System.Convert.ToInt32(ads[43], 16),
+                            MinThreshold = decimal.Parse(ads[44], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[45], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[46])
+                        };
+                        READDATA_GTOSM_ITEM_LIST[4] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM5[GTOSM5] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[54]),
-                                Mode = int.Parse(ads[55]),
-                                ReportMask = System.Convert.ToInt32(ads[56], 16),
-                                MinThreshold = decimal.Parse(ads[57], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[58], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[59])
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM6 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM6 = 5;
+                            ID = int.Parse(ads[54]),
+                            Mode = int.Parse(ads[55]),
+                            ReportMask = System.Convert.ToInt32(ads[56], 16),
+                            MinThreshold = decimal.Parse(ads[57], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[58], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[59])
+                        };
+                        READDATA_GTOSM_ITEM_LIST[5] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM6[GTOSM6] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[67]),
-                                Mode = int.Parse(ads[68]),
-                                ReportMask = System.Convert.ToInt32(ads[69], 16),
-                                MinThreshold = decimal.Parse(ads[70], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[71], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[72])
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM7 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM7 = 6;
+                            ID = int.Parse(ads[67]),
+                            Mode = int.Parse(ads[68]),
+                            ReportMask = System.Convert.ToInt32(ads[69], 16),
+                            MinThreshold = decimal.Parse(ads[70], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[71], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[72])
+                        };
+                        READDATA_GTOSM_ITEM_LIST[6] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM7[GTOSM7] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[80]),
-                                Mode = int.Parse(ads[81]),
-                                ReportMask = System.Convert.ToInt32(ads[82], 16),
-                                MinThreshold = decimal.Parse(ads[83], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[84], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[85])
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM8 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM8 = 7;
+                            ID = int.Parse(ads[80]),
+                            Mode = int.Parse(ads[81]),
+                            ReportMask = System.Convert.ToInt32(ads[82], 16),
+                            MinThreshold = decimal.Parse(ads[83], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[84], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[85])
+                        };
+                        READDATA_GTOSM_ITEM_LIST[7] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM8[GTOSM8] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[93]),
-                                Mode = int.Parse(ads[94]),
-                                ReportMask = System.Convert.ToInt32(ads[95], 16),
-                                MinThreshold = decimal.Parse(ads[96], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[97], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[98])
-                            };
-                        }
-                        READDATA_GTOSM_ITEM[] ADS_GTOSM9 = READDATA_GTOSM_ITEM_LIST;
-                        int GTOSM9 = 8;
+                            ID = int.Parse(ads[93]),
+                            Mode = int.Parse(ads[94]),
+                            ReportMask = System.Convert.ToInt32(ads[95], 16),
+                            MinThreshold = decimal.Parse(ads[96], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[97], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[98])
+                        };
+                        READDATA_GTOSM_ITEM_LIST[8] = new READDATA_GTOSM_ITEM
                         {
-                            ADS_GTOSM9[GTOSM9] = new READDATA_GTOSM_ITEM
-                            {
-                                ID = int.Parse(ads[106]),
-                                Mode = int.Parse(ads[107]),
-                                ReportMask = System.Convert.ToInt32(ads[108], 16),
-                                MinThreshold = decimal.Parse(ads[109], CultureInfo.InvariantCulture),
-                                MaxThreshold = decimal.Parse(ads[110], CultureInfo.InvariantCulture),
-                                SendInterval = int.Parse(ads[111])
+                            ID = int.Parse(ads[106]),
+                            Mode = int.Parse(ads[107]),
+                            ReportMask = System.Convert.ToInt32(ads[108], 16),
+                            MinThreshold = decimal.Parse(ads[109], CultureInfo.InvariantCulture),
+                            MaxThreshold = decimal.Parse(ads[110], CultureInfo.InvariantCulture),
+                            SendInterval = int.Parse(ads[111])
 
-                            };
-                        }
+                        };
 
                         // Called with null arguments so the page shows the slot for the selected
                         // ID from the list just filled.
