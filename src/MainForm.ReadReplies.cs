@@ -468,7 +468,7 @@ namespace GV300MT
                         // Read as a 64-bit value, but 1 << index is still a 32-bit shift whose
                         // count wraps at 32, so only the low 32 bits can be tested. Item 33 would
                         // test bit 1.
-                        long uint_GTHRMMask4 = System.Convert.ToInt64(fields[7], 16);
+                        long long_GTHRMMask4 = System.Convert.ToInt64(fields[7], 16);
                         int int_ExpandINFMask_Index = 0;
                         int int_GTHRMMask4_Index = 0;
                         items = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
@@ -480,12 +480,12 @@ namespace GV300MT
                             if (i < items.Count)
                             {
                                 CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(
-                              i, (uint_GTHRMMask4 & (1 << int_GTHRMMask4_Index)) > 0 ? true : false);
+                              i, (long_GTHRMMask4 & (1 << int_GTHRMMask4_Index)) > 0 ? true : false);
                             }
                             else
                             {
                                 CLB_ExpandINFMask_GTHRM.SetItemChecked(
-                              int_ExpandINFMask_Index, (uint_GTHRMMask4 & (1 << int_GTHRMMask4_Index)) > 0 ? true : false);
+                              int_ExpandINFMask_Index, (long_GTHRMMask4 & (1 << int_GTHRMMask4_Index)) > 0 ? true : false);
                                 int_ExpandINFMask_Index++;
                             }
 
@@ -543,12 +543,12 @@ namespace GV300MT
 
                     case "GTPDS":
                         CB_Mode_GB_GTPDS_MainSettings.SelectedIndex = int.Parse(fields[2]);
-                        UInt32 uint_GTPSDMASK = System.Convert.ToUInt32(fields[3], 16);
+                        UInt32 uint_GTPDSMask = System.Convert.ToUInt32(fields[3], 16);
                         items = CLB_Mask_GB_GTPSD_MaskSettings.Items;
                         for (int i = 0; i < items.Count; ++i)
                         {
                             CLB_Mask_GB_GTPSD_MaskSettings.SetItemChecked(
-                              i, (uint_GTPSDMASK & (1 << i)) > 0 ? true : false);
+                              i, (uint_GTPDSMask & (1 << i)) > 0 ? true : false);
                         }
                         break;
 
@@ -651,20 +651,20 @@ namespace GV300MT
                         NUD_OBDCheckinterval_GB_GTOBD_BasicSetting.Value = int.Parse(fields[3]);
                         NUD_OBDReportInterval_GB_GTOBD_BasicSetting.Value = int.Parse(fields[4]);
                         NUD_OBDReportIntervalIGF_GB_GTOBD_BasicSetting.Value = int.Parse(fields[5]);
-                        UInt32 uint_GTPOBDMask1 = System.Convert.ToUInt32(fields[6], 16);
+                        UInt32 uint_GTOBDMask1 = System.Convert.ToUInt32(fields[6], 16);
                         items = CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items;
-                        int int_GTOBDMask4_Index = 0;
+                        int int_GTOBDMask1_Index = 0;
                         for (int i = 0; i < items.Count; ++i)
                         {
                             // Mask bits 17 and 18 have no list item: items 0 to 16 read bits 0 to
                             // 16, and item i from 17 on reads bit i+2.
                             if (i == 17)
                             {
-                                int_GTOBDMask4_Index = 19;
+                                int_GTOBDMask1_Index = 19;
                             }
                             CLB_OBDReportMask_GB_GTOBD_MaskSettings.SetItemChecked(
-                              i, (uint_GTPOBDMask1 & (1 << int_GTOBDMask4_Index)) > 0 ? true : false);
-                            int_GTOBDMask4_Index++;
+                              i, (uint_GTOBDMask1 & (1 << int_GTOBDMask1_Index)) > 0 ? true : false);
+                            int_GTOBDMask1_Index++;
                         }
 
                         UInt32 uint_GTOBDMask2 = System.Convert.ToUInt32(fields[7], 16);
@@ -684,37 +684,37 @@ namespace GV300MT
                             CB_GasolineType_GB_GTOBD_BasicSetting.SelectedIndex = 3;
                             NUD_ReservedRatio_GB_GTOBD_BasicSetting.Value = decimal.Parse(fields[10], CultureInfo.InvariantCulture);
                             NUD_ReservedDensity_GB_GTOBD_BasicSetting.Value = decimal.Parse(fields[11], CultureInfo.InvariantCulture);
-                            UInt32 uint_GTPOBDMask3 = System.Convert.ToUInt32(fields[12], 16);
+                            UInt32 uint_GTOBDMask3 = System.Convert.ToUInt32(fields[12], 16);
                             items = CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items;
-                            int int_GTOBDMask7_Index = 0;
+                            int int_GTOBDMask3_Index = 0;
                             for (int i = 0; i < items.Count; ++i)
                             {
                                 // Bits 7 to 19 of the journey mask have no list item: items 0 to 6
                                 // read bits 0 to 6, and item i from 7 on reads bit i+13.
                                 if (i == 7)
                                 {
-                                    int_GTOBDMask7_Index = 20;
+                                    int_GTOBDMask3_Index = 20;
                                 }
                                 CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.SetItemChecked(
-                                  i, (uint_GTPOBDMask3 & (1 << int_GTOBDMask7_Index)) > 0 ? true : false);
-                                int_GTOBDMask7_Index++;
+                                  i, (uint_GTOBDMask3 & (1 << int_GTOBDMask3_Index)) > 0 ? true : false);
+                                int_GTOBDMask3_Index++;
                             }
                         }
                         else
                         {
                             CB_GasolineType_GB_GTOBD_BasicSetting.SelectedIndex = int.Parse(fields[9]);
-                            UInt32 uint_GTPOBDMask3 = System.Convert.ToUInt32(fields[12], 16);
+                            UInt32 uint_GTOBDMask3 = System.Convert.ToUInt32(fields[12], 16);
                             items = CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items;
-                            int int_GTOBDMask7_Index = 0;
+                            int int_GTOBDMask3_Index = 0;
                             for (int i = 0; i < items.Count; ++i)
                             {
                                 if (i == 7)
                                 {
-                                    int_GTOBDMask7_Index = 20;
+                                    int_GTOBDMask3_Index = 20;
                                 }
                                 CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.SetItemChecked(
-                                  i, (uint_GTPOBDMask3 & (1 << int_GTOBDMask7_Index)) > 0 ? true : false);
-                                int_GTOBDMask7_Index++;
+                                  i, (uint_GTOBDMask3 & (1 << int_GTOBDMask3_Index)) > 0 ? true : false);
+                                int_GTOBDMask3_Index++;
                             }
                         }
                         NUD_OBDInitialMileage_GB_GTOBD_BasicSetting.Value = int.Parse(fields[13]);
