@@ -227,8 +227,7 @@ namespace GV300MT
                                 // non-hex text. That ends the whole load in the catch below. Bit i
                                 // checks item i, so "5" checks items 0 and 2.
                                 int report_composition_mask = Convert.ToInt32(comd.Attributes["ReportCompositionMask"].InnerText, 16);
-                                var report_composition_items = CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items;
-                                for (i = 0; i < report_composition_items.Count; ++i)
+                                for (i = 0; i < CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items.Count; ++i)
                                 {
                                     CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.SetItemChecked(i, ((report_composition_mask & (1 << i)) > 0));
                                 }
@@ -263,8 +262,7 @@ namespace GV300MT
                                 // This is hexadecimal like the report composition mask, and bit j
                                 // checks item j.
                                 int event_mask = Convert.ToInt32(comd.Attributes["EventMask"].InnerText, 16);
-                                var event_mask_items = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-                                for (j = 0; j < event_mask_items.Count; ++j)
+                                for (j = 0; j < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; ++j)
                                 {
                                     CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(j, ((event_mask & (1 << j)) > 0));
                                 }
@@ -305,8 +303,7 @@ namespace GV300MT
                                 // attribute the two return the same text.
                                 int_value = Convert.ToInt32(comd.Attributes["GSMReport"].Value, 16);
                                 unit = int_value;
-                                var gsmreport_items = CLB_GSMReport_GB_GTCFG_MaskSetting.Items;
-                                for (j = 0; j < gsmreport_items.Count; ++j)
+                                for (j = 0; j < CLB_GSMReport_GB_GTCFG_MaskSetting.Items.Count; ++j)
                                 {
                                     CLB_GSMReport_GB_GTCFG_MaskSetting.SetItemChecked(j, ((unit & (1 << j)) > 0));
                                 }
@@ -622,8 +619,7 @@ namespace GV300MT
                                 // The day-of-work value is a hex bit mask. Bit l checks item l, so
                                 // "1F" checks items 0 to 4.
                                 series_index = Convert.ToInt32(comd.Attributes["DayOfWork"].InnerText, 16);
-                                var dayofwork_items = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-                                for (l = 0; l < dayofwork_items.Count; ++l)
+                                for (l = 0; l < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; ++l)
                                 {
                                     CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(l, ((series_index & (1 << l)) > 0));
                                 }
@@ -835,8 +831,7 @@ namespace GV300MT
                                 // The filter is parsed as hexadecimal before the bit walk below.
                                 series_index = Convert.ToInt32(comd.Attributes["CallFilter"].InnerText, 16);
                                 unit = 0;
-                                var call_filter_items = CLB_CallFilter_GB_GTWLT_MainSetting.Items;
-                                for (m = 0; m < call_filter_items.Count; ++m)
+                                for (m = 0; m < CLB_CallFilter_GB_GTWLT_MainSetting.Items.Count; ++m)
                                 {
                                     // Bit 1 of the call filter is skipped. Item 0 reads bit 0,
                                     // item 1 reads bit 2, item 2 reads bit 3, and so on. For
@@ -877,8 +872,7 @@ namespace GV300MT
                                 // 31 can be set without overflow.
                                 series_index = Convert.ToInt32(comd.Attributes["ACKMask"].InnerText, 16);
                                 unit = 0;
-                                var ack_mask_items = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < ack_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((series_index & (1 << unit)) > 0));
 
@@ -887,8 +881,7 @@ namespace GV300MT
 
                                 uint_value = Convert.ToUInt32(comd.Attributes["ResponseMask"].InnerText, 16);
                                 series_index = 0;
-                                var response_mask_items = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < response_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     // The item index picks the bit, and the uint is widened to
                                     // long before the test. Item 31 uses 1 << 31, a negative int
@@ -902,8 +895,7 @@ namespace GV300MT
 
                                 uint_value = Convert.ToUInt32(comd.Attributes["EventMask"].InnerText, 16);
                                 series_index = 0;
-                                var event_mask_items2 = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < event_mask_items2.Count; ++m)
+                                for (m = 0; m < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(m, (((long)uint_value & (1 << series_index)) > 0));
 
@@ -911,8 +903,7 @@ namespace GV300MT
                                 }
                                 unit = Convert.ToInt32(comd.Attributes["InformationMask"].InnerText, 16);
                                 n = 0;
-                                var info_mask_items = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < info_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
 
@@ -920,8 +911,7 @@ namespace GV300MT
                                 }
                                 unit = Convert.ToInt32(comd.Attributes["HBDMask"].InnerText, 16);
                                 n = 0;
-                                var hbd_mask_items = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < hbd_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
 
@@ -930,8 +920,7 @@ namespace GV300MT
 
                                 unit = Convert.ToInt32(comd.Attributes["ExpandINFMask"].InnerText, 16);
                                 n = 0;
-                                var exinfo_mask_items = CLB_ExpandINFMask_GTHRM.Items;
-                                for (m = 0; m < exinfo_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_ExpandINFMask_GTHRM.Items.Count; ++m)
                                 {
                                     CLB_ExpandINFMask_GTHRM.SetItemChecked(m, ((unit & (1 << n)) > 0));
 
@@ -940,8 +929,7 @@ namespace GV300MT
 
                                 unit = Convert.ToInt32(comd.Attributes["GRDMask"].InnerText, 16);
                                 n = 0;
-                                var exgrd_mask_items = CLB_GRDMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < exgrd_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_GRDMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     CLB_GRDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
 
@@ -949,8 +937,7 @@ namespace GV300MT
                                 }
                                 unit = Convert.ToInt32(comd.Attributes["OBDMask"].InnerText, 16);
                                 n = 0;
-                                var obd_mask_items = CLB_OBDMask_GB_GTHRM_MaskSettings.Items;
-                                for (m = 0; m < obd_mask_items.Count; ++m)
+                                for (m = 0; m < CLB_OBDMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) != 0));
 
@@ -1046,8 +1033,7 @@ namespace GV300MT
                                 NUD_SendInterval_GB_GTOSM_MainSettings.Value = curosm.SendInterval;
                                 var mask = curosm.ReportMask;
                                 series_index = 0;
-                                var osm_mask_items = CLB_OBDIIReportMask_GB_GTOSM_MainSettings.Items;
-                                for (o = 0; o < osm_mask_items.Count; ++o)
+                                for (o = 0; o < CLB_OBDIIReportMask_GB_GTOSM_MainSettings.Items.Count; ++o)
                                 {
                                     // For this list, items 0 to 16 follow bits 0 to 16. From item
                                     // 17 on, the bit index jumps to 19, so bits 17 and 18 are
@@ -1119,8 +1105,7 @@ namespace GV300MT
 
                                 uint_value = Convert.ToUInt32(comd.Attributes["OBDReportMask"].InnerText, 16);
                                 n = 0;
-                                var obd_osm_mask = CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items;
-                                for (o = 0; o < obd_osm_mask.Count; ++o)
+                                for (o = 0; o < CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items.Count; ++o)
                                 {
                                     // This uses the same jump as the GTOSM mask. Items 0 to 16
                                     // read bits 0 to 16, and item 17 reads bit 19. For example, a
@@ -1138,8 +1123,7 @@ namespace GV300MT
                                 // The event mask bits map one-to-one onto the checklist items.
                                 uint_value = Convert.ToUInt32(comd.Attributes["OBDEventMask"].InnerText, 16);
                                 n = 0;
-                                var event_osm_mask = CLB_OBDEventMask_GB_GTOBD_MaskSettings.Items;
-                                for (o = 0; o < event_osm_mask.Count; ++o)
+                                for (o = 0; o < CLB_OBDEventMask_GB_GTOBD_MaskSettings.Items.Count; ++o)
                                 {
                                     CLB_OBDEventMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << n)) > 0));
                                     ++n;
@@ -1150,8 +1134,7 @@ namespace GV300MT
                                 {
                                     uint_value = Convert.ToUInt32(comd.Attributes["JourneySummaryMask"].InnerText, 16);
                                     n = 0;
-                                    var summary_osm_mask = CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items;
-                                    for (o = 0; o < summary_osm_mask.Count; ++o)
+                                    for (o = 0; o < CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items.Count; ++o)
                                     {
                                         // Items 0 to 6 read bits 0 to 6. Item 7 reads bit 20, and
                                         // each later item reads the next bit up. For example,
@@ -1198,8 +1181,7 @@ namespace GV300MT
                                 }
                                 // Bit p checks item p, so "3" checks items 0 and 1.
                                 unit = Convert.ToInt32(comd.Attributes["Mask"].InnerText, 16);
-                                var peroid_mask = CLB_Mask_GB_GTPSD_MaskSettings.Items;
-                                for (p = 0; p < peroid_mask.Count; ++p)
+                                for (p = 0; p < CLB_Mask_GB_GTPSD_MaskSettings.Items.Count; ++p)
                                 {
                                     CLB_Mask_GB_GTPSD_MaskSettings.SetItemChecked(p, ((unit & (1 << p)) > 0));
                                 }

@@ -97,8 +97,7 @@ namespace GV300MT
                 // Checked-list masks set bit i for checked item i. The result is written as
                 // uppercase hex with no prefix, so items 0 and 2 checked give 5.
                 int intReportCompositionMask = 0;
-                ListBox.ObjectCollection q1 = CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items;
-                for (int i = 0; i < q1.Count; i++)
+                for (int i = 0; i < CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.Items.Count; i++)
                 {
                     if (CLB_ReportCompositionMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
                     {
@@ -108,8 +107,7 @@ namespace GV300MT
                     }
                 }
                 int intEventMask = 0;
-                ListBox.ObjectCollection q2 = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-                for (int i = 0; i < q2.Count; i++)
+                for (int i = 0; i < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; i++)
                 {
                     if (CLB_EventMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
                     {
@@ -140,8 +138,7 @@ namespace GV300MT
                 // bits when written. For example, type index 2 with items 0 and 1 checked gives
                 // 8003.
                 int intGSMReportMask = 0;
-                ListBox.ObjectCollection q4 = CLB_GSMReport_GB_GTCFG_MaskSetting.Items;
-                for (int i = 0; i < q4.Count; i++)
+                for (int i = 0; i < CLB_GSMReport_GB_GTCFG_MaskSetting.Items.Count; i++)
                 {
                     if (CLB_GSMReport_GB_GTCFG_MaskSetting.GetItemChecked(i))
                     {
@@ -277,8 +274,7 @@ namespace GV300MT
                 // Day-of-work bit i corresponds to checked day item i. The value is written as
                 // hex.
                 int strDayOfWork_GTOWH = 0;
-                ListBox.ObjectCollection q3 = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-                for (int i = 0; i < q3.Count; i++)
+                for (int i = 0; i < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; i++)
                 {
                     if (CLB_DayOfWork_GB_GTOWH_BasicSetting.GetItemChecked(i))
                     {
@@ -348,8 +344,7 @@ namespace GV300MT
                 // 2, item 2 to bit 3, and so on. With items 0 and 1 checked, the value is 5.
                 int strDayOfWork_GTWLT = 0x00;
                 int xx_GTWLT = 0;
-                ListBox.ObjectCollection q5 = CLB_CallFilter_GB_GTWLT_MainSetting.Items;
-                for (int i = 0; i < q5.Count; i++)
+                for (int i = 0; i < CLB_CallFilter_GB_GTWLT_MainSetting.Items.Count; i++)
                 {
                     // Once the position reaches 1 it jumps to 2, which leaves bit 1 always clear.
                     if (xx_GTWLT == 1)
@@ -385,8 +380,7 @@ namespace GV300MT
                 // equal i.
                 int strACKMask_GTHRM = 0x00;
                 int xx_GTHRM_ACKMask = 0;
-                ListBox.ObjectCollection q6 = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q6.Count; i++)
+                for (int i = 0; i < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_ACKMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -397,8 +391,7 @@ namespace GV300MT
 
                 int strResponseMask_GTHRM = 0x00;
                 int xx_GTHRM_ResponseMask = 0;
-                ListBox.ObjectCollection q7 = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q7.Count; i++)
+                for (int i = 0; i < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_ResponseMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -409,8 +402,7 @@ namespace GV300MT
 
                 int strEventMask_GTHRM = 0x00;
                 int xx_GTHRM_EventMask = 0;
-                ListBox.ObjectCollection q8 = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q8.Count; i++)
+                for (int i = 0; i < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_EventMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -421,8 +413,7 @@ namespace GV300MT
 
                 int strInformationMask_GTHRM = 0x00;
                 int xx_GTHRM_InformationMask = 0;
-                ListBox.ObjectCollection q9 = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q9.Count; i++)
+                for (int i = 0; i < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_InformationMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -433,8 +424,7 @@ namespace GV300MT
 
                 int strHBDMask_GTHRM = 0x00;
                 int xx_GTHRM_HBDMask = 0;
-                ListBox.ObjectCollection q10 = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q10.Count; i++)
+                for (int i = 0; i < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_HBDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -445,8 +435,7 @@ namespace GV300MT
 
                 int strGRDMask_GTHRM = 0x00;
                 int xx_GTHRM_GRDMask = 0;
-                ListBox.ObjectCollection q11 = CLB_GRDMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q11.Count; i++)
+                for (int i = 0; i < CLB_GRDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_GRDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -457,8 +446,7 @@ namespace GV300MT
 
                 int strOBDMask_GTHRM = 0x00;
                 int xx_GTHRM_OBDMask = 0;
-                ListBox.ObjectCollection q12 = CLB_OBDMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < q12.Count; i++)
+                for (int i = 0; i < CLB_OBDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_OBDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -468,8 +456,7 @@ namespace GV300MT
                 }
 
                 int strExpandINFMask_GTHRM = 0x00;
-                ListBox.ObjectCollection q13 = CLB_ExpandINFMask_GTHRM.Items;
-                for (int i = 0; i < q13.Count; i++)
+                for (int i = 0; i < CLB_ExpandINFMask_GTHRM.Items.Count; i++)
                 {
                     if (CLB_ExpandINFMask_GTHRM.GetItemChecked(i))
                     {
@@ -504,8 +491,7 @@ namespace GV300MT
                 // sets bit 20.
                 int intOBDReportMask = 0x00;
                 int intOBDReportMask_xx = 0x00;
-                ListBox.ObjectCollection q14 = CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items;
-                for (int i = 0; i < q14.Count; i++)
+                for (int i = 0; i < CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items.Count; i++)
                 {
                     if (i == 17)
                     {
@@ -521,8 +507,7 @@ namespace GV300MT
                 // The OBD event mask maps item i directly to bit i.
                 int intOBDEventMask = 0x00;
                 int intOBDEventMask_xx = 0x00;
-                ListBox.ObjectCollection q15 = CLB_OBDEventMask_GB_GTOBD_MaskSettings.Items;
-                for (int i = 0; i < q15.Count; i++)
+                for (int i = 0; i < CLB_OBDEventMask_GB_GTOBD_MaskSettings.Items.Count; i++)
                 {
 
                     if (CLB_OBDEventMask_GB_GTOBD_MaskSettings.GetItemChecked(i))
@@ -547,8 +532,7 @@ namespace GV300MT
                 // is 20, so item 7 sets bit 20, item 8 sets bit 21, and bits 7 to 19 stay clear.
                 int intJourneySummaryMask = 0x00;
                 int intJourneySummaryMask_xx = 0x00;
-                ListBox.ObjectCollection q16 = CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items;
-                for (int i = 0; i < q16.Count; i++)
+                for (int i = 0; i < CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items.Count; i++)
                 {
                     if (i==7)
                     {
@@ -627,8 +611,7 @@ namespace GV300MT
                 int intMask_GTPDS = 0x00;
 
                 int xx_GTPDS_Mask = 0;
-                ListBox.ObjectCollection q18 = CLB_Mask_GB_GTPSD_MaskSettings.Items;
-                for (int i = 0; i < q18.Count; i++)
+                for (int i = 0; i < CLB_Mask_GB_GTPSD_MaskSettings.Items.Count; i++)
                 {
 
                     if (CLB_Mask_GB_GTPSD_MaskSettings.GetItemChecked(i))
