@@ -147,10 +147,8 @@ namespace GV300MT
                 }
 
                 // Convert.ToInt32 rounds the decimal value of the numeric control. The result is
-                // written in decimal even though the variable name says hex.
+                // written in decimal.
                 int intGPSAntennaTimeout = Convert.ToInt32(NUD_GPSAntennaTimeout_GB_GTCFG_OtherFunctionSetting.Value);
-                string hexGPSAntennaTimeout = "";
-                hexGPSAntennaTimeout = intGPSAntennaTimeout.ToString();
 
                 // Most masks in this element are hex strings, while the counts and intervals are
                 // written as the control's decimal Value.
@@ -176,7 +174,7 @@ namespace GV300MT
                     (intGSMReportType | intGSMReportMask).ToString("X"),
                     NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings.Value,
                     CB_GPSAntennaMode_GB_GTCFG_OtherFunctionSetting.SelectedIndex,
-                    hexGPSAntennaTimeout));
+                    intGPSAntennaTimeout.ToString()));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTEPS\" Mode=\"{0}\" MinThreshold=\"{1}\" MaxThreshold=\"{2}\" SamplePeriod=\"{3}\" DebounceTime=\"{4}\" SyncWithFRI=\"{5}\"/>",
                     CB_Mode_GB_GTEPS_BasicSetting.SelectedIndex,
