@@ -271,12 +271,12 @@ namespace GV300MT
 
                 // Day-of-work bit i corresponds to checked day item i. The value is written as
                 // hex.
-                int strDayOfWork_GTOWH = 0;
+                int intDayOfWork_GTOWH = 0;
                 for (int i = 0; i < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; i++)
                 {
                     if (CLB_DayOfWork_GB_GTOWH_BasicSetting.GetItemChecked(i))
                     {
-                        strDayOfWork_GTOWH = strDayOfWork_GTOWH | (0x01 << i);
+                        intDayOfWork_GTOWH = intDayOfWork_GTOWH | (0x01 << i);
                     }
                 }
 
@@ -285,7 +285,7 @@ namespace GV300MT
                 {
                     sw.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\"/>",
                         3,
-                        strDayOfWork_GTOWH.ToString("X"),
+                        intDayOfWork_GTOWH.ToString("X"),
                         SecurityElement.Escape(TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text),
                         SecurityElement.Escape(TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text),
                         SecurityElement.Escape(TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text),
@@ -295,7 +295,7 @@ namespace GV300MT
                 {
                     sw.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\"/>",
                         CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex,
-                        strDayOfWork_GTOWH.ToString("X"),
+                        intDayOfWork_GTOWH.ToString("X"),
                         SecurityElement.Escape(TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text),
                         SecurityElement.Escape(TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text),
                         SecurityElement.Escape(TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text),
@@ -340,27 +340,27 @@ namespace GV300MT
 
                 // The call-filter mask skips bit 1. Item 0 maps to bit 0, then item 1 maps to bit
                 // 2, item 2 to bit 3, and so on. With items 0 and 1 checked, the value is 5.
-                int strDayOfWork_GTWLT = 0x00;
-                int xx_GTWLT = 0;
+                int intCallFilter_GTWLT = 0x00;
+                int bit_GTWLT = 0;
                 for (int i = 0; i < CLB_CallFilter_GB_GTWLT_MainSetting.Items.Count; i++)
                 {
                     // Once the position reaches 1 it jumps to 2, which leaves bit 1 always clear.
-                    if (xx_GTWLT == 1)
+                    if (bit_GTWLT == 1)
                     {
-                        xx_GTWLT = 2;
+                        bit_GTWLT = 2;
                     }
                     if (CLB_CallFilter_GB_GTWLT_MainSetting.GetItemChecked(i))
                     {
-                        strDayOfWork_GTWLT = strDayOfWork_GTWLT | (0x01 << xx_GTWLT);
+                        intCallFilter_GTWLT = intCallFilter_GTWLT | (0x01 << bit_GTWLT);
                     }
-                    xx_GTWLT++;
+                    bit_GTWLT++;
                 }
 
                 // CallFilter is written in decimal, unlike the other masks in this file, which are
                 // hex.
                 sw.WriteLine(string.Format("<Command Type=\"GTWLT\" CallFilter=\"{0}\" StartIndex=\"{1}\" EndIndex=\"{2}\"  PhoneNumberList1=\"{3}\" PhoneNumberList2=\"{4}\" PhoneNumberList3=\"{5}\" PhoneNumberList4=\"{6}\"  PhoneNumberList5=\"{7}\" PhoneNumberList6=\"{8}\" PhoneNumberList7=\"{9}\" PhoneNumberList8=\"{10}\" PhoneNumberList9=\"{11}\" PhoneNumberList10=\"{12}\"/>",
 
-                    strDayOfWork_GTWLT.ToString(),
+                    intCallFilter_GTWLT.ToString(),
                     NUD_StartIndex_GB_GTWLT_MainSetting.Value,
                     NUD_EndIndex_GB_GTWLT_MainSetting.Value,
                     SecurityElement.Escape(TB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Text),
@@ -376,102 +376,102 @@ namespace GV300MT
 
                 // The GTHRM masks each map item i straight to bit i. The separate counters always
                 // equal i.
-                int strACKMask_GTHRM = 0x00;
-                int xx_GTHRM_ACKMask = 0;
+                int intACKMask_GTHRM = 0x00;
+                int bit_GTHRM_ACKMask = 0;
                 for (int i = 0; i < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_ACKMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strACKMask_GTHRM = strACKMask_GTHRM | (0x01 << xx_GTHRM_ACKMask);
+                        intACKMask_GTHRM = intACKMask_GTHRM | (0x01 << bit_GTHRM_ACKMask);
                     }
-                    xx_GTHRM_ACKMask++;
+                    bit_GTHRM_ACKMask++;
                 }
 
-                int strResponseMask_GTHRM = 0x00;
-                int xx_GTHRM_ResponseMask = 0;
+                int intResponseMask_GTHRM = 0x00;
+                int bit_GTHRM_ResponseMask = 0;
                 for (int i = 0; i < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_ResponseMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strResponseMask_GTHRM = strResponseMask_GTHRM | (0x01 << xx_GTHRM_ResponseMask);
+                        intResponseMask_GTHRM = intResponseMask_GTHRM | (0x01 << bit_GTHRM_ResponseMask);
                     }
-                    xx_GTHRM_ResponseMask++;
+                    bit_GTHRM_ResponseMask++;
                 }
 
-                int strEventMask_GTHRM = 0x00;
-                int xx_GTHRM_EventMask = 0;
+                int intEventMask_GTHRM = 0x00;
+                int bit_GTHRM_EventMask = 0;
                 for (int i = 0; i < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_EventMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strEventMask_GTHRM = strEventMask_GTHRM | (0x01 << xx_GTHRM_EventMask);
+                        intEventMask_GTHRM = intEventMask_GTHRM | (0x01 << bit_GTHRM_EventMask);
                     }
-                    xx_GTHRM_EventMask++;
+                    bit_GTHRM_EventMask++;
                 }
 
-                int strInformationMask_GTHRM = 0x00;
-                int xx_GTHRM_InformationMask = 0;
+                int intInformationMask_GTHRM = 0x00;
+                int bit_GTHRM_InformationMask = 0;
                 for (int i = 0; i < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_InformationMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strInformationMask_GTHRM = strInformationMask_GTHRM | (0x01 << xx_GTHRM_InformationMask);
+                        intInformationMask_GTHRM = intInformationMask_GTHRM | (0x01 << bit_GTHRM_InformationMask);
                     }
-                    xx_GTHRM_InformationMask++;
+                    bit_GTHRM_InformationMask++;
                 }
 
-                int strHBDMask_GTHRM = 0x00;
-                int xx_GTHRM_HBDMask = 0;
+                int intHBDMask_GTHRM = 0x00;
+                int bit_GTHRM_HBDMask = 0;
                 for (int i = 0; i < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_HBDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strHBDMask_GTHRM = strHBDMask_GTHRM | (0x01 << xx_GTHRM_HBDMask);
+                        intHBDMask_GTHRM = intHBDMask_GTHRM | (0x01 << bit_GTHRM_HBDMask);
                     }
-                    xx_GTHRM_HBDMask++;
+                    bit_GTHRM_HBDMask++;
                 }
 
-                int strGRDMask_GTHRM = 0x00;
-                int xx_GTHRM_GRDMask = 0;
+                int intGRDMask_GTHRM = 0x00;
+                int bit_GTHRM_GRDMask = 0;
                 for (int i = 0; i < CLB_GRDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_GRDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strGRDMask_GTHRM = strGRDMask_GTHRM | (0x01 << xx_GTHRM_GRDMask);
+                        intGRDMask_GTHRM = intGRDMask_GTHRM | (0x01 << bit_GTHRM_GRDMask);
                     }
-                    xx_GTHRM_GRDMask++;
+                    bit_GTHRM_GRDMask++;
                 }
 
-                int strOBDMask_GTHRM = 0x00;
-                int xx_GTHRM_OBDMask = 0;
+                int intOBDMask_GTHRM = 0x00;
+                int bit_GTHRM_OBDMask = 0;
                 for (int i = 0; i < CLB_OBDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                 {
                     if (CLB_OBDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
-                        strOBDMask_GTHRM = strOBDMask_GTHRM | (0x01 << xx_GTHRM_OBDMask);
+                        intOBDMask_GTHRM = intOBDMask_GTHRM | (0x01 << bit_GTHRM_OBDMask);
                     }
-                    xx_GTHRM_OBDMask++;
+                    bit_GTHRM_OBDMask++;
                 }
 
-                int strExpandINFMask_GTHRM = 0x00;
+                int intExpandINFMask_GTHRM = 0x00;
                 for (int i = 0; i < CLB_ExpandINFMask_GTHRM.Items.Count; i++)
                 {
                     if (CLB_ExpandINFMask_GTHRM.GetItemChecked(i))
                     {
-                        strExpandINFMask_GTHRM = strExpandINFMask_GTHRM | (0x01 << i);
+                        intExpandINFMask_GTHRM = intExpandINFMask_GTHRM | (0x01 << i);
                     }
                 }
                 // The attribute order here differs from the order in which the masks were built.
                 // ExpandINFMask is written before GRDMask and OBDMask.
                 sw.WriteLine(string.Format("<Command Type=\"GTHRM\" ACKMask=\"{0}\" ResponseMask=\"{1}\" EventMask=\"{2}\" InformationMask=\"{3}\" HBDMask=\"{4}\" ExpandINFMask=\"{5}\" GRDMask=\"{6}\"  OBDMask=\"{7}\"/>",
-                    strACKMask_GTHRM.ToString("X"),
-                    strResponseMask_GTHRM.ToString("X"),
-                    strEventMask_GTHRM.ToString("X"),
-                    strInformationMask_GTHRM.ToString("X"),
-                    strHBDMask_GTHRM.ToString("X"),
-                    strExpandINFMask_GTHRM.ToString("X"),
-                    strGRDMask_GTHRM.ToString("X"),
-                    strOBDMask_GTHRM.ToString("X")));
+                    intACKMask_GTHRM.ToString("X"),
+                    intResponseMask_GTHRM.ToString("X"),
+                    intEventMask_GTHRM.ToString("X"),
+                    intInformationMask_GTHRM.ToString("X"),
+                    intHBDMask_GTHRM.ToString("X"),
+                    intExpandINFMask_GTHRM.ToString("X"),
+                    intGRDMask_GTHRM.ToString("X"),
+                    intOBDMask_GTHRM.ToString("X")));
 
                 // The combo list starts at threshold 2, so MotionThreshold is the index plus 2, as
                 // the GTTOW command is built.
@@ -488,31 +488,31 @@ namespace GV300MT
                 // which is 19, so bits 17 and 18 are never set. Item 17 sets bit 19 and item 18
                 // sets bit 20.
                 int intOBDReportMask = 0x00;
-                int intOBDReportMask_xx = 0x00;
+                int intOBDReportMask_bit = 0x00;
                 for (int i = 0; i < CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items.Count; i++)
                 {
                     if (i == 17)
                     {
 
-                        intOBDReportMask_xx = 0x13;
+                        intOBDReportMask_bit = 0x13;
                     }
                     if (CLB_OBDReportMask_GB_GTOBD_MaskSettings.GetItemChecked(i))
                     {
-                        intOBDReportMask = intOBDReportMask | (0x01 << intOBDReportMask_xx);
+                        intOBDReportMask = intOBDReportMask | (0x01 << intOBDReportMask_bit);
                     }
-                    intOBDReportMask_xx++;
+                    intOBDReportMask_bit++;
                 }
                 // The OBD event mask maps item i directly to bit i.
                 int intOBDEventMask = 0x00;
-                int intOBDEventMask_xx = 0x00;
+                int intOBDEventMask_bit = 0x00;
                 for (int i = 0; i < CLB_OBDEventMask_GB_GTOBD_MaskSettings.Items.Count; i++)
                 {
 
                     if (CLB_OBDEventMask_GB_GTOBD_MaskSettings.GetItemChecked(i))
                     {
-                        intOBDEventMask = intOBDEventMask | (0x01 << intOBDEventMask_xx);
+                        intOBDEventMask = intOBDEventMask | (0x01 << intOBDEventMask_bit);
                     }
-                    intOBDEventMask_xx++;
+                    intOBDEventMask_bit++;
                 }
 
                 // The fuel type is the combo index, except that index 3 is stored as 100.
@@ -529,19 +529,19 @@ namespace GV300MT
                 // Items 0 to 6 map to bits 0 to 6. From item 7 onward the bit jumps to 0x14, which
                 // is 20, so item 7 sets bit 20, item 8 sets bit 21, and bits 7 to 19 stay clear.
                 int intJourneySummaryMask = 0x00;
-                int intJourneySummaryMask_xx = 0x00;
+                int intJourneySummaryMask_bit = 0x00;
                 for (int i = 0; i < CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items.Count; i++)
                 {
                     if (i==7)
                     {
-                        intJourneySummaryMask_xx = 0x14;
+                        intJourneySummaryMask_bit = 0x14;
                     }
 
                     if (CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.GetItemChecked(i))
                     {
-                        intJourneySummaryMask = intJourneySummaryMask | (0x01 << intJourneySummaryMask_xx);
+                        intJourneySummaryMask = intJourneySummaryMask | (0x01 << intJourneySummaryMask_bit);
                     }
-                    intJourneySummaryMask_xx++;
+                    intJourneySummaryMask_bit++;
                 }
                 // Displacement, ratio and density are read from the controls named Reserved* and
                 // written under the attribute names shown here.
@@ -591,10 +591,10 @@ namespace GV300MT
                 sw.WriteLine(string.Format("<Command Type=\"GTOSM\" {0}/>",sb.ToString()));
 
                 // ReadMask is always written as 0. It is not read from any control.
-                int strReadMask_GTORR = 0x00;
+                int intReadMask_GTORR = 0x00;
                 sw.WriteLine(string.Format("<Command Type=\"GTORR\" Command=\"{0}\" ReadMask=\"{1}\" />",
                         CB_Command_GB_GTORR_BasicSting.SelectedIndex,
-                        strReadMask_GTORR.ToString("X")));
+                        intReadMask_GTORR.ToString("X")));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTIDL\" Mode=\"{0}\" TimeToStationary=\"{1}\" TimeToMovement=\"{2}\" />",
                     CB_Mode_GB_GTIDL_BasicSetting.SelectedIndex,
@@ -608,15 +608,15 @@ namespace GV300MT
                 // The GTPDS mask maps item i to bit i, written as hex.
                 int intMask_GTPDS = 0x00;
 
-                int xx_GTPDS_Mask = 0;
+                int bit_GTPDS_Mask = 0;
                 for (int i = 0; i < CLB_Mask_GB_GTPSD_MaskSettings.Items.Count; i++)
                 {
 
                     if (CLB_Mask_GB_GTPSD_MaskSettings.GetItemChecked(i))
                     {
-                        intMask_GTPDS = intMask_GTPDS | (0x01 << xx_GTPDS_Mask);
+                        intMask_GTPDS = intMask_GTPDS | (0x01 << bit_GTPDS_Mask);
                     }
-                    xx_GTPDS_Mask++;
+                    bit_GTPDS_Mask++;
                 }
                 sw.WriteLine(string.Format("<Command Type=\"GTPDS\" Mode=\"{0}\" Mask=\"{1}\"/>",
                     CB_Mode_GB_GTPDS_MainSettings.SelectedIndex,
