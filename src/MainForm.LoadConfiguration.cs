@@ -33,7 +33,7 @@ namespace GV300MT
             };
             // This stays true unless a GTJDC node lacks its extra attributes. It only chooses
             // which closing message is shown.
-            bool flag_is_sync=true;
+            bool load_complete=true;
             // An empty saved path falls back to the current process directory.
             if (!Torvanor_GV300_Manage_Tool_CSharp.Properties.Settings.Default.LastSavePath.Equals(""))
             {
@@ -819,7 +819,7 @@ namespace GV300MT
                                     // This only changes the closing message to the "finishing"
                                     // wording. Nodes read before and after this one still load
                                     // normally.
-                                    flag_is_sync = false;
+                                    load_complete = false;
 
                                 }
 
@@ -1244,7 +1244,7 @@ namespace GV300MT
                     // user is on. It runs with an empty tag, as opposed to the per-node "READALL"
                     // calls.
                     UpdateCommandBoxInner(TC_MainLayout.SelectedTab.Text, null, "");
-                    if (flag_is_sync)
+                    if (load_complete)
                     {
                         // This message is shown only when no GTJDC node lacked its extra
                         // attributes.
