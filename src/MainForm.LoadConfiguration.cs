@@ -106,10 +106,10 @@ namespace GV300MT
                     decimal dec_value = 0;
                     // 遍历所有Command节点
                     int i, j, k, l, m, n, o, p;
-                    int series_index = 0;
-                    // The masks, the GSM report and the call filter all reuse this, so each case
-                    // sets it before use.
-                    int unit = 0;
+                    int mask_value = 0;
+                    // The masks, the GSM report and the call filter reuse the mask value above and
+                    // this bit position, so each case sets them before use.
+                    int bit_index = 0;
                     foreach (XmlNode comd in nodeList)
                     {
                         // Command types not listed here skip the switch and only reach the command
@@ -301,19 +301,17 @@ namespace GV300MT
 
                                 // GSMReport is read with Value rather than InnerText. For an
                                 // attribute the two return the same text.
-                                int_value = Convert.ToInt32(comd.Attributes["GSMReport"].Value, 16);
-                                unit = int_value;
+                                mask_value = Convert.ToInt32(comd.Attributes["GSMReport"].Value, 16);
                                 for (j = 0; j < CLB_GSMReport_GB_GTCFG_MaskSetting.Items.Count; ++j)
                                 {
-                                    CLB_GSMReport_GB_GTCFG_MaskSetting.SetItemChecked(j, ((unit & (1 << j)) > 0));
+                                    CLB_GSMReport_GB_GTCFG_MaskSetting.SetItemChecked(j, ((mask_value & (1 << j)) > 0));
                                 }
                                 // The top two bits of the 16-bit GSMReport value are read apart
                                 // from the checklist. They pick the combo index 0 to 3. For
                                 // example, 0x8003 gives index 2 and also checks items 0 and 1
                                 // above. If the checklist has 15 or more items, bits 14 and 15 are
                                 // checked there too.
-                                n = unit & 0xc000;
-                                switch (n)
+                                switch (mask_value & 0xc000)
                                 {
                                     case 0: CB_GSMReport_GB_GTCFG_MaskSetting.SelectedIndex = 0; break;
                                     case 0x4000: CB_GSMReport_GB_GTCFG_MaskSetting.SelectedIndex = 1; break;
@@ -618,10 +616,10 @@ namespace GV300MT
                                 }
                                 // The day-of-work value is a hex bit mask. Bit l checks item l, so
                                 // "1F" checks items 0 to 4.
-                                series_index = Convert.ToInt32(comd.Attributes["DayOfWork"].InnerText, 16);
+                                mask_value = Convert.ToInt32(comd.Attributes["DayOfWork"].InnerText, 16);
                                 for (l = 0; l < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; ++l)
                                 {
-                                    CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(l, ((series_index & (1 << l)) > 0));
+                                    CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(l, ((mask_value & (1 << l)) > 0));
                                 }
                                 TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text = comd.Attributes["WorkingHoursStart1"].InnerText;
                                 TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text = comd.Attributes["WorkingHoursEnd1"].InnerText;
@@ -829,18 +827,18 @@ namespace GV300MT
                             #region GTWLT
                             case "GTWLT":
                                 // The filter is parsed as hexadecimal before the bit walk below.
-                                series_index = Convert.ToInt32(comd.Attributes["CallFilter"].InnerText, 16);
-                                unit = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["CallFilter"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_CallFilter_GB_GTWLT_MainSetting.Items.Count; ++m)
                                 {
                                     // Bit 1 of the call filter is skipped. Item 0 reads bit 0,
                                     // item 1 reads bit 2, item 2 reads bit 3, and so on. For
                                     // example, a filter of 0x5 checks items 0 and 1, and 0x2
                                     // checks nothing.
-                                    if (unit == 1) unit = 2;//对应向量表读取文件中第2位为GPS Data Retried Transmission
-                                    CLB_CallFilter_GB_GTWLT_MainSetting.SetItemChecked(m, ((series_index & (1 << unit)) > 0));
+                                    if (bit_index == 1) bit_index = 2;//对应向量表读取文件中第2位为GPS Data Retried Transmission
+                                    CLB_CallFilter_GB_GTWLT_MainSetting.SetItemChecked(m, ((mask_value & (1 << bit_index)) > 0));
 
-                                    ++unit;
+                                    ++bit_index;
                                 }
                                 if (int.TryParse(comd.Attributes["StartIndex"].InnerText, out int_value))
                                 {
@@ -870,17 +868,17 @@ namespace GV300MT
                                 // Each mask on this page is a hex bit mask, and bit m checks item
                                 // m. The response and event masks are read as unsigned so that bit
                                 // 31 can be set without overflow.
-                                series_index = Convert.ToInt32(comd.Attributes["ACKMask"].InnerText, 16);
-                                unit = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["ACKMask"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
-                                    CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((series_index & (1 << unit)) > 0));
+                                    CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((mask_value & (1 << bit_index)) > 0));
 
-                                    ++unit;
+                                    ++bit_index;
                                 }
 
                                 uint_value = Convert.ToUInt32(comd.Attributes["ResponseMask"].InnerText, 16);
-                                series_index = 0;
+                                bit_index = 0;
                                 for (m = 0; m < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
                                     // The item index picks the bit, and the uint is widened to
@@ -888,60 +886,60 @@ namespace GV300MT
                                     // that stays negative when widened. AND-ing it with the
                                     // widened uint still leaves bit 31, so the result is above 0
                                     // when bit 31 is set.
-                                    CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(m, (((long)uint_value & (1 << series_index)) > 0));
+                                    CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(m, (((long)uint_value & (1 << bit_index)) > 0));
 
-                                    ++series_index;
+                                    ++bit_index;
                                 }
 
                                 uint_value = Convert.ToUInt32(comd.Attributes["EventMask"].InnerText, 16);
-                                series_index = 0;
+                                bit_index = 0;
                                 for (m = 0; m < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
-                                    CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(m, (((long)uint_value & (1 << series_index)) > 0));
+                                    CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(m, (((long)uint_value & (1 << bit_index)) > 0));
 
-                                    ++series_index;
+                                    ++bit_index;
                                 }
-                                unit = Convert.ToInt32(comd.Attributes["InformationMask"].InnerText, 16);
-                                n = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["InformationMask"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
-                                    CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
+                                    CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((mask_value & (1 << bit_index)) > 0));
 
-                                    ++n;
+                                    ++bit_index;
                                 }
-                                unit = Convert.ToInt32(comd.Attributes["HBDMask"].InnerText, 16);
-                                n = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["HBDMask"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
-                                    CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
+                                    CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((mask_value & (1 << bit_index)) > 0));
 
-                                    ++n;
+                                    ++bit_index;
                                 }
 
-                                unit = Convert.ToInt32(comd.Attributes["ExpandINFMask"].InnerText, 16);
-                                n = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["ExpandINFMask"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_ExpandINFMask_GTHRM.Items.Count; ++m)
                                 {
-                                    CLB_ExpandINFMask_GTHRM.SetItemChecked(m, ((unit & (1 << n)) > 0));
+                                    CLB_ExpandINFMask_GTHRM.SetItemChecked(m, ((mask_value & (1 << bit_index)) > 0));
 
-                                    ++n;
+                                    ++bit_index;
                                 }
 
-                                unit = Convert.ToInt32(comd.Attributes["GRDMask"].InnerText, 16);
-                                n = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["GRDMask"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_GRDMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
-                                    CLB_GRDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) > 0));
+                                    CLB_GRDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((mask_value & (1 << bit_index)) > 0));
 
-                                    ++n;
+                                    ++bit_index;
                                 }
-                                unit = Convert.ToInt32(comd.Attributes["OBDMask"].InnerText, 16);
-                                n = 0;
+                                mask_value = Convert.ToInt32(comd.Attributes["OBDMask"].InnerText, 16);
+                                bit_index = 0;
                                 for (m = 0; m < CLB_OBDMask_GB_GTHRM_MaskSettings.Items.Count; ++m)
                                 {
-                                    CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((unit & (1 << n)) != 0));
+                                    CLB_OBDMask_GB_GTHRM_MaskSettings.SetItemChecked(m, ((mask_value & (1 << bit_index)) != 0));
 
-                                    ++n;
+                                    ++bit_index;
                                 }
 
                                 break;
@@ -1032,7 +1030,7 @@ namespace GV300MT
                                 // control's range throws.
                                 NUD_SendInterval_GB_GTOSM_MainSettings.Value = curosm.SendInterval;
                                 var mask = curosm.ReportMask;
-                                series_index = 0;
+                                bit_index = 0;
                                 for (o = 0; o < CLB_OBDIIReportMask_GB_GTOSM_MainSettings.Items.Count; ++o)
                                 {
                                     // For this list, items 0 to 16 follow bits 0 to 16. From item
@@ -1042,10 +1040,10 @@ namespace GV300MT
                                     // layout, so the two must be changed together.
                                     if (o == 17)
                                     {
-                                        series_index = 19;//和GTOBD 一致，没有默认按bit值的表示
+                                        bit_index = 19;//和GTOBD 一致，没有默认按bit值的表示
                                     }
-                                    CLB_OBDIIReportMask_GB_GTOSM_MainSettings.SetItemChecked(o, ((mask & (1 << series_index)) > 0));
-                                    ++series_index;
+                                    CLB_OBDIIReportMask_GB_GTOSM_MainSettings.SetItemChecked(o, ((mask & (1 << bit_index)) > 0));
+                                    ++bit_index;
                                 }
                                 break;
 
@@ -1104,7 +1102,7 @@ namespace GV300MT
                                 }
 
                                 uint_value = Convert.ToUInt32(comd.Attributes["OBDReportMask"].InnerText, 16);
-                                n = 0;
+                                bit_index = 0;
                                 for (o = 0; o < CLB_OBDReportMask_GB_GTOBD_MaskSettings.Items.Count; ++o)
                                 {
                                     // This uses the same jump as the GTOSM mask. Items 0 to 16
@@ -1112,28 +1110,28 @@ namespace GV300MT
                                     // mask of 0x80001 checks item 0 (bit 0) and item 17 (bit 19).
                                     if (o == 17)
                                     {
-                                        n = 19;//因为obd障碍码只有16个，故bit18不表示障碍码，和GTOSM一致
+                                        bit_index = 19;//因为obd障碍码只有16个，故bit18不表示障碍码，和GTOSM一致
                                     }
                                     // The uint is widened to long before the test so that bit 31
                                     // is tested as a plain set bit.
-                                    CLB_OBDReportMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << n)) > 0));
-                                    ++n;
+                                    CLB_OBDReportMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << bit_index)) > 0));
+                                    ++bit_index;
                                 }
 
                                 // The event mask bits map one-to-one onto the checklist items.
                                 uint_value = Convert.ToUInt32(comd.Attributes["OBDEventMask"].InnerText, 16);
-                                n = 0;
+                                bit_index = 0;
                                 for (o = 0; o < CLB_OBDEventMask_GB_GTOBD_MaskSettings.Items.Count; ++o)
                                 {
-                                    CLB_OBDEventMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << n)) > 0));
-                                    ++n;
+                                    CLB_OBDEventMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << bit_index)) > 0));
+                                    ++bit_index;
                                 }
                                 // Older files may lack the summary mask. The checklist then keeps
                                 // its current state.
                                 if (comd.Attributes["JourneySummaryMask"] != null)
                                 {
                                     uint_value = Convert.ToUInt32(comd.Attributes["JourneySummaryMask"].InnerText, 16);
-                                    n = 0;
+                                    bit_index = 0;
                                     for (o = 0; o < CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.Items.Count; ++o)
                                     {
                                         // Items 0 to 6 read bits 0 to 6. Item 7 reads bit 20, and
@@ -1141,10 +1139,10 @@ namespace GV300MT
                                         // 0x100001 checks item 0 and item 7.
                                         if (o == 7)
                                         {
-                                            n = 20;//Programing Manual, Table36, Note: The reserved bit7 shall set bit20 to true.
+                                            bit_index = 20;//Programing Manual, Table36, Note: The reserved bit7 shall set bit20 to true.
                                         }
-                                        CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << n)) > 0));
-                                        ++n;
+                                        CLB_JourneySummaryMask_GB_GTOBD_MaskSettings.SetItemChecked(o, (((long)uint_value & (1 << bit_index)) > 0));
+                                        ++bit_index;
                                     }
                                 }
                                 // This is optional. An absent attribute leaves the current initial
@@ -1180,10 +1178,10 @@ namespace GV300MT
                                     CB_Mode_GB_GTPDS_MainSettings.SelectedIndex = int_value;
                                 }
                                 // Bit p checks item p, so "3" checks items 0 and 1.
-                                unit = Convert.ToInt32(comd.Attributes["Mask"].InnerText, 16);
+                                mask_value = Convert.ToInt32(comd.Attributes["Mask"].InnerText, 16);
                                 for (p = 0; p < CLB_Mask_GB_GTPSD_MaskSettings.Items.Count; ++p)
                                 {
-                                    CLB_Mask_GB_GTPSD_MaskSettings.SetItemChecked(p, ((unit & (1 << p)) > 0));
+                                    CLB_Mask_GB_GTPSD_MaskSettings.SetItemChecked(p, ((mask_value & (1 << p)) > 0));
                                 }
                                 break;
                             #endregion
