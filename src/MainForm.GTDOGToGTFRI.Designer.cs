@@ -12,7 +12,7 @@ namespace GV300MT
 
     partial class MainForm
     {
-        #region ..ctor
+        #region GTDOG to GTFRI pages
 
         private void InitializeGTDOGToGTFRI()
         {

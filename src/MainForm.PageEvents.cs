@@ -570,7 +570,7 @@ namespace GV300MT
             this.LL_GTPGD.Visible = false;
             
             // Mask defaults are applied after the combo selections above. The GTOSM handler fired
-            // at 495 has already set its report list, and this call replaces those ticks with the
+            // above has already set its report list, and this call replaces those ticks with the
             // 0xFFFF default.
             initMask();
 
